@@ -1,0 +1,184 @@
+namespace Hand.Fendevio.Shohi35
+{
+    using System;
+    using System.Collections;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using Hand.Fendevio.Lambda;
+    using Hand.Fendevio.Lambda.Controls;
+
+    public class Table_T03000 : FormMDIBase
+    {
+        private System.ComponentModel.IContainer components;
+        private Hand.Fendevio.Lambda.Controls.Row row1;
+        private laComboBox laComboBox1;
+        private laTextBox laTextBox1;
+
+        public Table_T03000()
+        {
+            this.InitializeComponent();
+        }
+
+		/// <summary>
+		/// The parameterless constructor leaves D unassigned; this one stores the passed data
+		/// manager only after InitializeComponent has built the controls.
+		/// </summary>
+		public Table_T03000( DataManager dataManager_ )
+		{
+			this.InitializeComponent();
+			this.D = dataManager_;
+		}
+
+        private void Table_T03000_KeyDown(object sender, KeyEventArgs e)
+        {
+            // F1 opens the help page chosen for this form; all other keys are ignored.
+            if (Keys.F1 == e.KeyCode) { ShowHelp.ShowPDFHelp(ShohiHelp.GetTableHelpPageNo(this)); }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_T03000));
+            this.row1 = new Hand.Fendevio.Lambda.Controls.Row();
+            this.laComboBox1 = new Hand.Fendevio.Lambda.Controls.laComboBox();
+            this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.SuspendLayout();
+            // 
+            // row1
+            // 
+            this.row1.BackColor = System.Drawing.Color.LightGray;
+            this.row1.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.emptycalc;
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells1"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells2"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells3"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells4"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells5"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells6"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells7"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells8"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells9"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells10"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells11"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells12"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells13"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells14"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells15"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells16"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells17"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells18"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells19"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells20"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells21"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells22"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells23"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells24"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells25"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells26"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells27"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells28"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells29"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells30"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells31"))));
+            this.row1.Cells.Add(((Cell)(resources.GetObject("row1.Cells32"))));
+            this.row1.DataManager = null;
+            this.row1.Editor = null;
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells1"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells2"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells3"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells4"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells5"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells6"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells7"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells8"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells9"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells10"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells11"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells12"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells13"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells14"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells15"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells16"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells17"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells18"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells19"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells20"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells21"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells22"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells23"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells24"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells25"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells26"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells27"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells28"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells29"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells30"))));
+            this.row1.FixedCells.Add(((FixedCell)(resources.GetObject("row1.FixedCells31"))));
+            this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(128)));
+            this.row1.IsAtrCalc = false;
+            this.row1.IsMoveControl = true;
+            this.row1.IsScrollEx = false;
+            this.row1.IsStopPaint = false;
+            this.row1.Location = new System.Drawing.Point(1, 1);
+            this.row1.MDI = null;
+            this.row1.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row1.MinusCancelFNoList")));
+            this.row1.Name = "row1";
+            this.row1.Size = new System.Drawing.Size(590, 287);
+            this.row1.TabIndex = 0;
+            this.row1.TabStop = false;
+            this.row1.Text = "row1";
+            // 
+            // laComboBox1
+            // 
+            this.laComboBox1.Cell = null;
+            this.laComboBox1.CurrentRecordNum = 0;
+            this.laComboBox1.DataItem = null;
+            this.laComboBox1.FormattingEnabled = true;
+            this.laComboBox1.IsInput = false;
+            this.laComboBox1.IsNoChangeBeforeCalc = false;
+            this.laComboBox1.Location = new System.Drawing.Point(442, 206);
+            this.laComboBox1.Name = "laComboBox1";
+            this.laComboBox1.Size = new System.Drawing.Size(121, 21);
+            this.laComboBox1.TabIndex = 1;
+            // 
+            // laTextBox1
+            // 
+            this.laTextBox1.Cell = null;
+            this.laTextBox1.CurrentRecordNum = 0;
+            this.laTextBox1.DataItem = null;
+            this.laTextBox1.IsInput = false;
+            this.laTextBox1.Location = new System.Drawing.Point(447, 233);
+            this.laTextBox1.Name = "laTextBox1";
+            this.laTextBox1.Size = new System.Drawing.Size(100, 20);
+            this.laTextBox1.TabIndex = 2;
+            // 
+            // Table_T03000
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+            this.ClientSize = new System.Drawing.Size(595, 292);
+            this.Controls.Add(this.laTextBox1);
+            this.Controls.Add(this.laComboBox1);
+            this.Controls.Add(this.row1);
+            this.DefaultFieldNo = "T03000_T_1_1_2";
+            this.Name = "Table_T03000";
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Table_T03000_KeyDown);
+            this.Controls.SetChildIndex(this.DummyScrollControl, 0);
+            this.Controls.SetChildIndex(this.row1, 0);
+            this.Controls.SetChildIndex(this.laComboBox1, 0);
+            this.Controls.SetChildIndex(this.laTextBox1, 0);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+    }
+}

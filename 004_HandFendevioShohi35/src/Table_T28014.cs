@@ -1,0 +1,189 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+
+namespace Hand.Fendevio.Shohi35
+{
+	public class Table_T28014 : FormMDIBase
+	{
+		private System.ComponentModel.IContainer components = null;
+		private Hand.Fendevio.Lambda.Controls.Row row1;
+		private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox1;
+		private Hand.Fendevio.Lambda.Controls.laComboBox laComboBox1;
+		private Hand.Fendevio.Lambda.Controls.laCheckBox laCheckBox4;
+
+		public Table_T28014()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Controls are created first and D is assigned afterwards. The parameterless constructor
+		/// never sets D.
+		/// </summary>
+		public Table_T28014(Hand.Fendevio.Lambda.DataManager dataManager_)
+		{
+			InitializeComponent();
+			this.D = dataManager_;
+			
+		}
+
+		#region Windows フォーム デザイナで生成されたコード 
+
+		private void Table_T28014_KeyDown(object sender, KeyEventArgs e)
+		{
+			// The help page number is looked up from this screen instance. Keys other than F1 fall
+			// through unhandled.
+			if (Keys.F1 == e.KeyCode)
+			{
+				Hand.Fendevio.Lambda.ShowHelp.ShowPDFHelp(ShohiHelp.GetTableHelpPageNo(this));
+			}
+		}/// <summary>
+		/// 使用されているリソースに後処理を実行します。
+		/// </summary>
+		/// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				// This is null-checked because InitializeComponent leaves components null.
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			// base.Dispose runs whether or not disposing is true.
+			base.Dispose( disposing );
+		}
+
+		/// <summary>
+		/// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+		/// コード エディタで変更しないでください。
+		/// </summary>
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_T28014));
+			this.row1 = new Hand.Fendevio.Lambda.Controls.Row();
+			this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+			this.laComboBox1 = new Hand.Fendevio.Lambda.Controls.laComboBox();
+			this.laCheckBox4 = new Hand.Fendevio.Lambda.Controls.laCheckBox();
+			this.SuspendLayout();
+			// 
+			// row1
+			// 
+			this.row1.BackColor = System.Drawing.Color.LightGray;
+			this.row1.CalcColor = ((Hand.Fendevio.Lambda.Controls.LaColorIndex)(IndexNum.IDX_CalcColor2));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells3"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells4"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells5"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells6"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells7"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells8"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells9"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells10"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells11"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells12"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells13"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells14"))));
+			this.row1.Cells.Add(((Hand.Fendevio.Lambda.Controls.Cell)(resources.GetObject("row1.Cells15"))));
+			this.row1.DataManager = null;
+			this.row1.Editor = null;
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells1"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells2"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells3"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells4"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells5"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells6"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells7"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells8"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells9"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells10"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells11"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells12"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells13"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells14"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells15"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells16"))));
+			this.row1.FixedCells.Add(((Hand.Fendevio.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells17"))));
+			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.row1.IsAtrCalc = false;
+			this.row1.IsMoveControl = true;
+			this.row1.IsScrollEx = false;
+			this.row1.IsStopPaint = false;
+			this.row1.Location = new System.Drawing.Point(3, 0);
+			this.row1.MDI = null;
+			this.row1.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row1.MinusCancelFNoList")));
+			this.row1.Name = "row1";
+			this.row1.Size = new System.Drawing.Size(607, 270);
+			this.row1.TabIndex = 1;
+			this.row1.TabStop = false;
+			this.row1.Text = "row1";
+			// 
+			// laTextBox1
+			// 
+			this.laTextBox1.Cell = null;
+			this.laTextBox1.CurrentRecordNum = 0;
+			this.laTextBox1.DataItem = null;
+			this.laTextBox1.IsInput = false;
+			this.laTextBox1.Location = new System.Drawing.Point(496, 82);
+			this.laTextBox1.Name = "laTextBox1";
+			this.laTextBox1.Size = new System.Drawing.Size(67, 20);
+			this.laTextBox1.TabIndex = 2;
+			// 
+			// laComboBox1
+			// 
+			this.laComboBox1.Cell = null;
+			this.laComboBox1.CurrentRecordNum = 0;
+			this.laComboBox1.DataItem = null;
+			this.laComboBox1.FormattingEnabled = true;
+			this.laComboBox1.IsInput = false;
+			this.laComboBox1.IsNoChangeBeforeCalc = false;
+			this.laComboBox1.Location = new System.Drawing.Point(470, 62);
+			this.laComboBox1.Name = "laComboBox1";
+			this.laComboBox1.Size = new System.Drawing.Size(121, 21);
+			this.laComboBox1.TabIndex = 4;
+			// 
+			// laCheckBox4
+			// 
+			this.laCheckBox4.AutoSize = true;
+			this.laCheckBox4.Cell = null;
+			this.laCheckBox4.CurrentRecordNum = 0;
+			this.laCheckBox4.DataItem = null;
+			this.laCheckBox4.Location = new System.Drawing.Point(496, 121);
+			this.laCheckBox4.Name = "laCheckBox4";
+			this.laCheckBox4.Size = new System.Drawing.Size(54, 17);
+			this.laCheckBox4.TabIndex = 3;
+			this.laCheckBox4.Text = "はい";
+			this.laCheckBox4.UseVisualStyleBackColor = true;
+			// 
+			// Table_T28014
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+			this.ClientSize = new System.Drawing.Size(619, 276);
+			this.Controls.Add(this.laComboBox1);
+			this.Controls.Add(this.laCheckBox4);
+			this.Controls.Add(this.laTextBox1);
+			this.Controls.Add(this.row1);
+			this.DefaultFieldNo = "T28014_T_1_1_2";
+			this.Name = "Table_T28014";
+			this.Text = "Table_T26003";
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Table_T28014_KeyDown);
+			this.Controls.SetChildIndex(this.DummyScrollControl, 0);
+			this.Controls.SetChildIndex(this.row1, 0);
+			this.Controls.SetChildIndex(this.laTextBox1, 0);
+			this.Controls.SetChildIndex(this.laCheckBox4, 0);
+			this.Controls.SetChildIndex(this.laComboBox1, 0);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+
+		}
+		#endregion
+	}
+}
