@@ -1,16 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Hand.Fendevio.Properties;
-using Hand.Fendevio.Ocr;
-using Hand.Fendevio.Utilities;
-using Hand.Fendevio.Cipher;
-using Hand.Fendevio.Storage;
-using Hand.Fendevio.Setting;
-using Hand.Fendevio.Shared;
-using Hand.Fendevio.SMaster;
-using Hand.Fendevio.Messaging;
-using Hand.Fendevio.Compatible;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 

@@ -1,6 +1,5 @@
 using System;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Shohi35 {
 	//課事業者選択届出書(TS0103)

@@ -1,6 +1,5 @@
 using System;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Shohi35 {
     //新設？分割？合併？発生事業者届出書(TS0300)

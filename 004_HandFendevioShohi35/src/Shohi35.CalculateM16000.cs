@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinTree;
 
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
