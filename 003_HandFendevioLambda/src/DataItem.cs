@@ -170,6 +170,8 @@ namespace Hand.Fendevio.Lambda
         {
             if (value_ == null || value_ == DBNull.Value) return "";
             if (value_ is bool) return (bool)value_ ? "1" : "0";
+            // 金額は末尾の 0 を付けない(780000.000 → "780000")
+            if (value_ is decimal) return ((decimal)value_).ToString("G29", CultureInfo.InvariantCulture);
             return Convert.ToString(value_, CultureInfo.InvariantCulture);
         }
     }

@@ -37,7 +37,7 @@ namespace Hand.Fendevio.Lambda
     /// <summary>
     /// 製品全体の設定
     /// </summary>
-    public static class LambdaMainProperty
+    public static partial class LambdaMainProperty
     {
         /// <summary>納税者名の項目名</summary>
         public static string NameField = "X_NOZEISHANM";

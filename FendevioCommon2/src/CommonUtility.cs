@@ -3,7 +3,7 @@ namespace Hand.Fendevio.FendevioCommon2
     /// <summary>
     /// 製品共通の小さな補助処理
     /// </summary>
-    public static class CommonUtility
+    public static partial class CommonUtility
     {
         /// <summary>
         /// 元号の略称(名前がそのまま項目に書かれる)

@@ -157,6 +157,8 @@ namespace Shohi35.Tests
             dm.T.Tables["M003811"].Rows.Add(row);
             Assert.Equal(40m, (decimal)row["C5"]);
             Assert.Equal(4000m, dm["M00381_T_2_1_6"].C);
+            row["C4"] = 60m;
+            Assert.Equal(6000m, dm["M00381_T_2_1_6"].C);
         }
 
         /// <summary>CalculateMain.Execute は編集した項目の帳票から計算する(X_ は先頭から、予定申告は KYOTEI から)</summary>
