@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Hand.Fendevio.Lambda
