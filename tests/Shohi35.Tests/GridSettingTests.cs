@@ -1,6 +1,8 @@
+using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,9 +13,24 @@ using Xunit;
 namespace Shohi35.Tests
 {
     /// <summary>グリッドの列設定（GridSettingComponent）: 保存して次の起動で戻る、リセットで既定に戻る</summary>
-    [Collection("WinForms")]
-    public class GridSettingTests
+    [Collection("CalculateMain")]
+    public class GridSettingTests : IDisposable
     {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "gridtest" + Guid.NewGuid().ToString("N"));
+
+        /// <summary>設定ファイルは一時フォルダーに置く</summary>
+        public GridSettingTests()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+            NextStart();
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
+        }
+
         /// <summary>次の起動と同じく、ConfigManager を保存されたファイルから読み直させる</summary>
         static void NextStart()
         {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Shohi35.Tests
 {
     /// <summary>メッセージ（MessageManager）: FormMain.Designer.cs と同じように設定を作り、表示中のダイアログに答える</summary>
-    [Collection("WinForms")]
+    [Collection("CalculateMain")]
     public class MessageTests
     {
         /// <summary>FormMain.Designer.cs の SHOHI001/SHOHI004 と使うボタン（Button は FormMain.resx の値）</summary>
