@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.PDF;
-using Hand.Fendevio.DenshiMaster2;
 using System.Drawing;
 
 namespace Hand.Fendevio.Shohi35

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Lib;
-using Hand.Fendevio.Lambda.Lib.Iss;
 using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Shohi35

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;                 //基底クラスであるFormMDIBaseが定義されている名前空間
 using Hand.Fendevio.Lambda.Controls;        //共通定型帳票クラスが定義されている名前空間
-using DenshiMasterLib;
 namespace Hand.Fendevio.Shohi35
 {
     /// <summary>

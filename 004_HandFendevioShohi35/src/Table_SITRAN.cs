@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Printing;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Shared;
 using System.Windows.Forms;
 
 namespace Hand.Fendevio.Shohi35

@@ -5,21 +5,11 @@ using System.ComponentModel;
 using System.Drawing;
 
 
-using XBRLConvSchemaPrintLib;
-using KnpData;
 using Hand.Fendevio;
-using Hand.Fendevio.Cabinet;
-using Hand.Fendevio.DataConvert;
-using Hand.Fendevio.DataMaster;
-using Hand.Fendevio.DB;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Starline;
-using DengenerSchema;
-using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
-using Hand.Fendevio.OutputXMLCall;
 
 namespace Hand.Fendevio.Shohi35
 {

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace Hand.Fendevio.Lambda
+{
+    /// <summary>明細の行の編集</summary>
+    public enum DBEditType
+    {
+        /// <summary>前に空の行を挿入</summary>
+        Insert,
+        /// <summary>行を削除</summary>
+        Delete,
+        /// <summary>切り取り(コピー)した行の値を貼り付け</summary>
+        Update,
+        /// <summary>行の値を切り取る(コピーして空にする)</summary>
+        Cut,
+        /// <summary>上へ移動</summary>
+        Prev,
+        /// <summary>下へ移動</summary>
+        Next,
+    }
+
+    /// <summary>入力画面の明細表(VIEWIDX 順の複数行の表)の操作</summary>
+    public partial class DataManager
+    {
+        private object[] cutRowValues;
+
+        /// <summary>読み取り専用で開いたデータ(入力画面は番号の確認などをしない)</summary>
+        public bool IsReadOnly { get; set; }
+
+        /// <summary>明細表の行を count_ 行以上にする(足す行は空、変更イベントなし)</summary>
+        public void CreateInitDBRows(string tableName_, int count_)
+        {
+            DataTable table = this.T.Tables[tableName_];
+            if (table == null) return;
+            bool invoke = this.InvokeEvent;
+            this.InvokeEvent = false;
+            try
+            {
+                DataRow[] rows = table.Select("", "VIEWIDX");
+                int next = rows.Length == 0 ? 1 : Convert.ToInt32(rows[rows.Length - 1]["VIEWIDX"]) + 1;
+                for (int i = rows.Length; i < count_; i++)
+                {
+                    DataRow row = table.NewRow();
+                    row["VIEWIDX"] = next++;
+                    table.Rows.Add(row);
+                }
+            }
+            finally
+            {
+                this.InvokeEvent = invoke;
+            }
+        }
+
+        /// <summary>明細の行を挿入・削除・移動・切り取り・貼り付けする(表の変更イベントで計算が動く)</summary>
+        public void DBRowEdit(DataRow row_, DBEditType type_)
+        {
+            DataTable table = row_.Table;
+            List<DataRow> rows = new List<DataRow>(table.Select("", "VIEWIDX"));
+            int index = rows.IndexOf(row_);
+            switch (type_)
+            {
+                case DBEditType.Insert:
+                    DataRow added = table.NewRow();
+                    rows.Insert(index, added);
+                    Renumber(rows);
+                    table.Rows.Add(added);
+                    break;
+                case DBEditType.Delete:
+                    rows.RemoveAt(index);
+                    row_.Delete();
+                    Renumber(rows);
+                    break;
+                case DBEditType.Prev:
+                case DBEditType.Next:
+                    int other = type_ == DBEditType.Prev ? index - 1 : index + 1;
+                    if (other < 0 || other >= rows.Count) return;
+                    rows[index] = rows[other];
+                    rows[other] = row_;
+                    Renumber(rows);
+                    break;
+                case DBEditType.Cut:
+                    this.cutRowValues = row_.ItemArray;
+                    foreach (DataColumn column in table.Columns)
+                    {
+                        if (column.ColumnName != "VIEWIDX") row_[column] = column.DefaultValue;
+                    }
+                    break;
+                case DBEditType.Update:
+                    if (this.cutRowValues == null) return;
+                    foreach (DataColumn column in table.Columns)
+                    {
+                        if (column.ColumnName != "VIEWIDX") row_[column] = this.cutRowValues[column.Ordinal];
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>並び順どおりに VIEWIDX を 1 から振り直す</summary>
+        private static void Renumber(List<DataRow> rows_)
+        {
+            for (int i = 0; i < rows_.Count; i++)
+            {
+                if (!object.Equals(rows_[i]["VIEWIDX"], i + 1)) rows_[i]["VIEWIDX"] = i + 1;
+            }
+        }
+    }
+}

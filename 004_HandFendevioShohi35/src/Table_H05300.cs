@@ -1,0 +1,21 @@
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+
+namespace Hand.Fendevio.Shohi35
+{
+    /// <summary>
+    /// 付表5-3(H05300)の入力画面。項目を順に並べた行を .resx から組み立てる。
+    /// </summary>
+    public class Table_H05300 : FormMDIBase
+    {
+        public Table_H05300()
+        {
+            UtilityShohi.BuildScreen(this, typeof(Table_H05300), "", 1);
+        }
+
+        public Table_H05300(DataManager dataManager_) : this()
+        {
+            this.D = dataManager_;
+        }
+    }
+}

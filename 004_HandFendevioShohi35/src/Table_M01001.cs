@@ -1,0 +1,21 @@
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+
+namespace Hand.Fendevio.Shohi35
+{
+    /// <summary>
+    /// 課税売上高(M01001)の入力画面。項目を順に並べた行を .resx から組み立てる。
+    /// </summary>
+    public class Table_M01001 : FormMDIBase
+    {
+        public Table_M01001()
+        {
+            UtilityShohi.BuildScreen(this, typeof(Table_M01001), "M01001_T_1_1_1", 1);
+        }
+
+        public Table_M01001(DataManager dataManager_) : this()
+        {
+            this.D = dataManager_;
+        }
+    }
+}

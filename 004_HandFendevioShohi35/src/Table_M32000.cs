@@ -1,0 +1,21 @@
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+
+namespace Hand.Fendevio.Shohi35
+{
+    /// <summary>
+    /// 課税取引金額計算表(事業所得)(M32000)の入力画面。項目を順に並べた行を .resx から組み立てる。
+    /// </summary>
+    public class Table_M32000 : FormMDIBase
+    {
+        public Table_M32000()
+        {
+            UtilityShohi.BuildScreen(this, typeof(Table_M32000), "M32000_T_1_1_4", 1);
+        }
+
+        public Table_M32000(DataManager dataManager_) : this()
+        {
+            this.D = dataManager_;
+        }
+    }
+}
