@@ -98,6 +98,28 @@ namespace Shohi35.Tests
             }
         }
 
+        [Fact]
+        public void RadioGroupsWriteTheirFields()
+        {
+            DataManager dm = CalculationTests.Kihon(0);
+            dm.InvokeEvent = false;
+            dm["K01000_T_1_1_31"].S = "0";
+            dm["SITRAN_T_1_5_1"].C = 5000m;
+            dm["SITRAN_T_1_5_3"].C = 5000m;
+            dm.InvokeEvent = true;
+            using (Table_NSHOHI form = Open<Table_NSHOHI>(dm))
+            {
+                laRadioGroup group = (laRadioGroup)form.Controls.Find("laRadioGroup1", true)[0];
+                Assert.False(group.RadioButton[0].Enabled);
+                group.RadioButton[2].Checked = true;
+                Assert.Equal(2, dm["NSHOHI_T_1_1_3"].I);
+                Assert.Equal("5,000", Shown(form, "NSHOHI_T_1_1_5"));
+                dm["NSHOHI_T_1_1_3"].S = "3";
+                form.ReDraw();
+                Assert.True(group.RadioButton[3].Checked);
+            }
+        }
+
         [Theory]
         [InlineData("あいうえおかきくけこさ", 20, 1, "あいうえおかきくけこ")]
         [InlineData("abcあいう", 6, 1, "abcあ")]
