@@ -4,30 +4,10 @@ using System.Data;
 
 namespace Hand.Fendevio.Lambda
 {
-    /// <summary>明細の行の編集</summary>
-    public enum DBEditType
-    {
-        /// <summary>前に空の行を挿入</summary>
-        Insert,
-        /// <summary>行を削除</summary>
-        Delete,
-        /// <summary>切り取り(コピー)した行の値を貼り付け</summary>
-        Update,
-        /// <summary>行の値を切り取る(コピーして空にする)</summary>
-        Cut,
-        /// <summary>上へ移動</summary>
-        Prev,
-        /// <summary>下へ移動</summary>
-        Next,
-    }
-
     /// <summary>入力画面の明細表(VIEWIDX 順の複数行の表)の操作</summary>
     public partial class DataManager
     {
         private object[] cutRowValues;
-
-        /// <summary>読み取り専用で開いたデータ(入力画面は番号の確認などをしない)</summary>
-        public bool IsReadOnly { get; set; }
 
         /// <summary>明細表の行を count_ 行以上にする(足す行は空、変更イベントなし)</summary>
         public void CreateInitDBRows(string tableName_, int count_)
@@ -53,7 +33,10 @@ namespace Hand.Fendevio.Lambda
             }
         }
 
-        /// <summary>明細の行を挿入・削除・移動・切り取り・貼り付けする(表の変更イベントで計算が動く)</summary>
+        /// <summary>
+        /// 明細の行を挿入・削除・上下へ移動し、Cut で行の値を取っておいて空にし、Update で取っておいた値を書く
+        /// (表の変更イベントで計算が動く)。DBEditType はメイン画面の基底(FormMainBase.cs)にある
+        /// </summary>
         public void DBRowEdit(DataRow row_, DBEditType type_)
         {
             DataTable table = row_.Table;
