@@ -8,6 +8,7 @@ using System.Globalization;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinDataSource;
 
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
