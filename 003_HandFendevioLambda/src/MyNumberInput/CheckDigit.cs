@@ -3,8 +3,12 @@ namespace Hand.Fendevio.Lambda.MyNumberInput
     /// <summary>
     /// 個人番号(12桁、末尾が検査用数字)と法人番号・登録番号(13桁、先頭が検査用数字)の検査用数字の確認
     /// </summary>
-    public static class CheckDigit
+    public class CheckDigit
     {
+        protected CheckDigit()
+        {
+        }
+
         /// <summary>確認の結果(正しいときの名前は OK、Ok、NoErr、合格 のどれでもよい)</summary>
         public enum CheckNumResult
         {
@@ -67,5 +71,13 @@ namespace Hand.Fendevio.Lambda.MyNumberInput
             errorIndex_ = 0;
             return CheckNumResult.OK;
         }
+    }
+}
+
+namespace Hand.Fendevio.MyNumberInput
+{
+    /// <summary>製品の画面(namespace Hand.Fendevio.Shohi35)が MyNumberInput.CheckDigit と書くときの名前</summary>
+    public class CheckDigit : Hand.Fendevio.Lambda.MyNumberInput.CheckDigit
+    {
     }
 }
