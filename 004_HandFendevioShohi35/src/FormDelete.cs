@@ -8,7 +8,6 @@ using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.FendevioCommon2;
 
-using Hand.LambdaSetting;
 
 namespace Hand.Fendevio.Shohi35
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.DenshiMaster2;
 
 namespace Hand.Fendevio.Shohi35
 {
