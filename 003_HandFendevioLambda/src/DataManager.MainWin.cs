@@ -25,9 +25,6 @@ namespace Hand.Fendevio.Lambda
         /// <summary>開いているファイル(新規で未保存なら "")</summary>
         public string FilePath { get; set; } = "";
 
-        /// <summary>保存してから変更されたか</summary>
-        public bool Modified { get; set; }
-
         /// <summary>データを開いているか</summary>
         [Browsable(false)]
         public bool IsDataAlive { get; private set; }
