@@ -186,7 +186,8 @@ namespace Shohi35.Tests
             Tool(form, "Open");
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.True(File.Exists(path));
-            dm.DataOpen(form.ResultFiles.Single());
+            Assert.Equal(form.ResultFiles.Single(), dm.FilePath);
+            dm.DataOpen(dm.FilePath);
             return dm;
         }
 

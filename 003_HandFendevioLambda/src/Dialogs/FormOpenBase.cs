@@ -112,7 +112,10 @@ namespace Hand.Fendevio.Lambda
             this.ExecuteProc(datas);
         }
 
-        /// <summary>選んだデータを読み込み、変換して新しいファイルに保存する。1件でもできれば OK で閉じる</summary>
+        /// <summary>
+        /// 選んだデータを読み込み、変換して新しいファイルに保存する。1件でもできれば、その最後のものを
+        /// DataManager に開いたまま OK で閉じる。1件もできなければ DataManager を閉じる
+        /// </summary>
         protected virtual void ExecuteProc(List<FendevioData> datas_)
         {
             DataManager D = this.DataManager;
@@ -145,10 +148,16 @@ namespace Hand.Fendevio.Lambda
                 }
                 D.ProgressDialog2 = progressDialog;
             }
-            if (this.ResultFiles.Count > 0)
+            if (this.ResultFiles.Count == 0)
             {
-                this.DialogResult = DialogResult.OK;
+                D.DataClose();
+                return;
             }
+            if (D.FilePath != this.ResultFiles[this.ResultFiles.Count - 1])
+            {
+                D.DataOpen(this.ResultFiles[this.ResultFiles.Count - 1]);
+            }
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>データ一覧の印刷(製品が "DATLST" で印刷する)</summary>
