@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinDock;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
 
@@ -50,10 +49,7 @@ namespace Hand.Fendevio.SchemaCheck {
 		/// <summary>相続税のエラー一覧か</summary>
 		public bool IsSozok { get; set; }
 
-		/// <summary>
-		/// 一括チェック。設定したとき、メインフォームにチェックの処理(エラーがなければ対象の帳票ID)と
-		/// このペインを登録する。
-		/// </summary>
+		/// <summary>一括チェック。設定したとき、メインフォームにチェックの処理(エラーがなければ対象の帳票ID)を登録する</summary>
 		public SchemaIkkatsuCheck IkkatsuCheck {
 			get { return this.ikkatsuCheck; }
 			set {
@@ -61,9 +57,6 @@ namespace Hand.Fendevio.SchemaCheck {
 				FormMainBase main = this.FindForm() as FormMainBase;
 				if (main == null || value == null) return;
 				main.SchemaCheckProc = () => value.Execute().Length == 0 ? new List<string>(value.Targets) : null;
-				Control pane = this;
-				while (pane.Parent != null && pane.Parent != main && !(pane is DockableWindow)) pane = pane.Parent;
-				main.SetSchemaCheckPane(pane);
 			}
 		}
 
