@@ -5,16 +5,13 @@ namespace Hand.Fendevio.Lambda
     /// <summary>和暦の日付(会計データの読込と電子申告データの作成で使う)</summary>
     public static partial class Utility
     {
-        /// <summary>元号の初年の西暦(元号番号の順)</summary>
-        private static readonly int[] GengoFirstYear = { 0, 1868, 1912, 1926, 1989, 2019 };
-
         /// <summary>和暦(元号は名前・略称・番号)の年月日を日付にする。正しくない日付は例外</summary>
         public static DateTime WarekiToDateTime(string gengo_, string yy_, string mm_, string dd_)
         {
             int no;
             if (!int.TryParse(gengo_, out no)) no = GengoNo(gengo_);
-            if (no <= 0 || no >= GengoFirstYear.Length) throw new FormatException("元号が正しくありません: " + gengo_);
-            return new DateTime(GengoFirstYear[no] + int.Parse(yy_) - 1, int.Parse(mm_), int.Parse(dd_));
+            if (no <= 0) throw new FormatException("元号が正しくありません: " + gengo_);
+            return WarekiToDateTime(no, int.Parse(yy_), int.Parse(mm_), int.Parse(dd_));
         }
 
         /// <summary>
