@@ -6,6 +6,21 @@ using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Lambda
 {
+    /// <summary>MakeXMLDataSub の処理の種類(SET: データに含めるマイナンバーの表を作る、RED: 印刷のマスキング)</summary>
+    public enum modeType
+    {
+        SET,
+        RED,
+    }
+
+    /// <summary>電子申告データを作成中の画面(作成: 開いている申告1件、一括作成: 複数の申告)</summary>
+    public enum menuType
+    {
+        None,
+        FrmSakusei,
+        FrmIkkatsuSakusei,
+    }
+
     /// <summary>
     /// メインフォームのうち、電子申告データのチェックと作成。チェックの処理(SchemaCheckProc)は、SchemaCheck のエラー一覧
     /// (UCSchemaError)が一括チェックを設定されたときに登録する。作成はチェックを通った申告の、対象の帳票のデータと
@@ -15,6 +30,27 @@ namespace Hand.Fendevio.Lambda
     {
         /// <summary>電子申告データのチェック。エラーがなければ対象の帳票ID、あれば null(エラーはエラー一覧に出る)</summary>
         public Func<List<string>> SchemaCheckProc { get; set; }
+
+        /// <summary>電子申告データを作成中の画面</summary>
+        public menuType MenuType { get; set; }
+
+        /// <summary>他の製品のデータからの連携(製品が登録する)</summary>
+        protected DataIntegration.DataIntegrationManager diManager = new DataIntegration.DataIntegrationManager();
+
+        /// <summary>スキーマチェックのペインを登録する</summary>
+        public void SetSchemaCheckPane(Control pane_)
+        {
+            UtilityDockMan.SetSchemaCheckPane(this.ultraDockManager1, pane_);
+        }
+
+        /// <summary>
+        /// 電子申告データに含めるマイナンバーの表(DataManager.LinkD の mynumber)を作る(SET)、印刷のマスキングの一覧を作る(RED)。
+        /// 製品が実装する。戻り値は生年月日が正しくない人がいて、オンラインでしか送れないとき true。
+        /// </summary>
+        public virtual bool MakeXMLDataSub(modeType mode_, string id_ = "", string tyohyoN_ = "", bool[] rangeItems_ = null, int idx_ = -1, string[] rangeItemsTeisei_ = null)
+        {
+            return false;
+        }
 
         /// <summary>
         /// 開いている申告の電子申告データを folder_ に作る。チェックでエラーがあれば作らず null。
@@ -54,7 +90,7 @@ namespace Hand.Fendevio.Lambda
         /// <summary>電子申告データの作成(出力先を選んで、開いている申告1件)</summary>
         public void DenshiSakusei()
         {
-            string folder = this.SelectFolder();
+            string folder = SelectFolder();
             if (folder == null) return;
             string path = this.MakeXMLData(folder);
             if (path != null) MessageManager.SimpleMessageShow("電子申告データの作成", "電子申告データを作成しました。", path, "", MessageIconType.INFORMATION);
@@ -66,7 +102,7 @@ namespace Hand.Fendevio.Lambda
             using (OpenFileDialog dialog = new OpenFileDialog { Multiselect = true, Title = "電子申告データを作成する申告データ" })
             {
                 if (dialog.ShowDialog(this) != DialogResult.OK) return;
-                string folder = this.SelectFolder();
+                string folder = SelectFolder();
                 if (folder == null) return;
                 List<string> made = this.MakeXMLDataIkkatsu(dialog.FileNames, folder);
                 MessageManager.SimpleMessageShow("電子申告データの一括作成", string.Format("{0}件中{1}件の電子申告データを作成しました。", dialog.FileNames.Length, made.Count),
