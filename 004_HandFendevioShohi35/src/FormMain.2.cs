@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
-using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.UltraWinDock.Behaviors;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
@@ -20,8 +18,6 @@ using Hand.Fendevio.Lambda.KaikeiImport;
 using Hand.Fendevio.SchemaCheck;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.FendevioShared38;
-using Hand.Fendevio.Cipher;
-using Hand.Fendevio.DenshiMaster2;
 
 namespace Hand.Fendevio.Shohi35
 {
