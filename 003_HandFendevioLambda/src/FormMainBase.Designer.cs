@@ -92,7 +92,6 @@ namespace Hand.Fendevio.Lambda
             this.UCDataListRecentOpen = new UserControlDataList { Name = "UCDataListRecentOpen", Dock = DockStyle.Right, Width = 420 };
             this.messageManagerKobetu = new MessageManager(this.componentsBase);
             this.messageManagerLambda = new MessageManager(this.componentsBase);
-            this.UserControlKaikeiImport1 = new KaikeiImport.UserControlKaikeiImport { Name = "UserControlKaikeiImport1", Visible = false };
 
             // ツール(メニューの並び)とツールバー
             UltraToolbar menuBar = new UltraToolbar("MainMenu") { IsMainMenuBar = true, Text = "メニュー" };
@@ -151,7 +150,6 @@ namespace Hand.Fendevio.Lambda
             this.Controls.Add(this._FormMainBaseUnpinnedTabAreaBottom);
             this.Controls.Add(this._FormMainBaseUnpinnedTabAreaLeft);
             this.Controls.Add(this._FormMainBaseUnpinnedTabAreaRight);
-            this.Controls.Add(this.UserControlKaikeiImport1);
             this.ultraGroupBox1.Controls.Add(this.ultraButtonMenuSet);
             this.Controls.Add(this.ultraGroupBox1);
             this.IsMdiContainer = true;

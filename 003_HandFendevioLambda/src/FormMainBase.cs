@@ -27,12 +27,6 @@ namespace Hand.Fendevio.Lambda
         /// <summary>帳票の区分(MainMenu の KUBUN)</summary>
         public enum TypeKubun { KIHON, SINKOKU, TODOKE, NOFU, ITIRAN, DENSHI, MYNUM }
 
-        /// <summary>マイナンバーのデータ作成の方法</summary>
-        public enum menuType { FrmSakusei, FrmIkkatsuSakusei }
-
-        /// <summary>マイナンバーのデータ作成の処理(1: データに含める、2: 帳票に含める)</summary>
-        public enum modeType { SET = 1, RED = 2 }
-
         /// <summary>申告データ</summary>
         protected DataManager _dataManager;
         protected ConfigManager configManager;
@@ -40,13 +34,10 @@ namespace Hand.Fendevio.Lambda
         protected CalcManager InstanceOfCalcManager;
         protected Type licenseDataManagerType;
         protected LicenseDataManagerBase licenseDataManager;
-        protected DataIntegration.DataIntegrationManager diManager = new DataIntegration.DataIntegrationManager();
-        protected KaikeiImport.UserControlKaikeiImport UserControlKaikeiImport1;
         /// <summary>起動中(メニューの更新をまとめない)</summary>
         protected bool isStarting;
         /// <summary>起動時の確認が済んだ</summary>
         protected bool _isStartCheckOK;
-        protected menuType MenuType;
         protected List<string> MynumberIDList = new List<string>();
         protected List<string> cautionIDList = new List<string>();
         protected List<string> ModificationCheckListLocal = new List<string>();
@@ -61,7 +52,7 @@ namespace Hand.Fendevio.Lambda
             this.TreeTyohyo.AfterSelect += (s, e) => { if (e.Action != TreeViewAction.Unknown) this.TreeNodeOpen(e.Node); };
             this.TreeTyohyo.NodeMouseDoubleClick += (s, e) => this.TreeNodeOpen(e.Node);
             this.UCDataListRecentOpen.DataOpen += (s, e) => this.FileOpenProc(this.UCDataListRecentOpen.SelectedFiles[0]);
-            UtilityDockMan.SetSchemaCheckPane(this.ultraDockManager1, this.dockableWindow1);
+            this.SetSchemaCheckPane(this.dockableWindow1);
         }
 
         /// <summary>ツールバーとメニュー</summary>
@@ -670,7 +661,6 @@ namespace Hand.Fendevio.Lambda
             UtilityDockMan.SchemaCheckPaneForceOpenClose(this.ultraDockManager1, false);
         }
 
-        public virtual bool MakeXMLDataSub(modeType mode_, string id_ = "", string tyohyoN_ = "", bool[] rangeItems_ = null, int idx_ = -1, string[] rangeItemsTeisei_ = null) { return false; }
         public virtual void SetReturnCloudId() { }
         public virtual void SetCloudIdFromMyNumberDataToLambda() { }
         public virtual void SetMyNumberFromCloudToMyNumberData() { }
