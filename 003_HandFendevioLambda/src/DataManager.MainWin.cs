@@ -64,6 +64,15 @@ namespace Hand.Fendevio.Lambda
         public OldTSetVersionUpType OldTSetVersionUpType { get; set; }
         public Win32ErrorCode ReadOnlyErrorMode { get; set; }
         public bool RecalculateFlag { get; set; }
+        public bool IsCautionAccessAuthority { get; set; }
+        public bool IsCautionCloudPrint { get; set; }
+        public bool IsCautionCloudPrintPreview { get; set; }
+        public bool IsCautionMynumberPreview { get; set; }
+        public bool IsCautionMynumberPreview2 { get; set; }
+        public bool IsCautionMynumberPrint { get; set; }
+        public bool IsCautionMynumberPrint2 { get; set; }
+        public bool IsExistCloudData { get; set; }
+        public bool IsOverUploadData { get; set; }
 
         /// <summary>スキーマと MainMenu が揃った後に呼ぶ。新規作成・終了で戻す MainMenu を取っておき、変更の記録を始める</summary>
         public void DataInitialize()

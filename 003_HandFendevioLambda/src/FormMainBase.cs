@@ -17,6 +17,12 @@ namespace Hand.Fendevio.Lambda
     /// <summary>はい・いいえの値</summary>
     public enum YesNo { No = 0, Yes = 1 }
 
+    /// <summary>税理士法の書面の種類(KZKIHO_T_1_1_11 の値)</summary>
+    public enum ProductTypeKubun { SHOTOKU = 1, SETAISHOTOKUZEI = 2 }
+
+    /// <summary>消費税の計算の方式(データ連携で渡す。一般課税・簡易課税)</summary>
+    public enum TaxationCalculationType { TaxOnUses = 0, DifferenceUses = 1 }
+
     /// <summary>
     /// メイン画面の基底。起動(ライセンスの判定、部品のバージョンの確認、スキーマの読み込み ThreadProc、メニューの作成)、
     /// 申告データの新規作成・読み込み・保存・終了(LambdaStorage)、帳票一覧(MainMenu 表)と帳票画面(Table_&lt;ID&gt;)、
@@ -434,6 +440,8 @@ namespace Hand.Fendevio.Lambda
                 case "アクティブなウィンドウを閉じる": if (this.ActiveMdiChild != null) this.ActiveMdiChild.Close(); break;
                 case "ヘルプを開く": ShowHelp.ShowPDFHelp(this.ActiveMdiChild == null ? 1 : this.GetPasswordDialogHelpPage(this.ActiveMdiChild.Name)); break;
                 case "ヘルプ目次を開く": ShowHelp.ShowPDFHelp(1); break;
+                case "電子申告データ作成": this.DenshiSakusei(); break;
+                case "電子申告データの一括作成": this.DenshiIkkatsuSakusei(); break;
                 default:
                     // 帳票(ID_区分)
                     string[] parts = key.Split('_');
