@@ -17,7 +17,7 @@ namespace Hand.Fendevio.Lambda
     /// <summary>
     /// 計算・変換で使う共通処理
     /// </summary>
-    public static class Utility
+    public static partial class Utility
     {
         private static readonly string[] GengoNames = { "", "明治", "大正", "昭和", "平成", "令和" };
         private const string GengoLetters = " MTSHR";

@@ -1,6 +1,5 @@
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Controls.Entities;
 using Hand.Fendevio.Lambda.Print;
 using Infragistics.Win;
 using System;

@@ -13,9 +13,7 @@ using Microsoft.VisualBasic;
 using Infragistics.Win.UltraWinDataSource;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Data;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Lib;
 
 namespace Hand.Fendevio.Shohi35
 {
