@@ -1,12 +1,10 @@
-using System.Drawing;
 using System.Text;
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda.Print;
 
 namespace Hand.Fendevio.Lambda
 {
     /// <summary>
-    /// 印刷・印刷ダイアログで使う共通処理
+    /// 印刷で使う共通処理
     /// </summary>
     public static partial class Utility
     {
@@ -42,26 +40,6 @@ namespace Hand.Fendevio.Lambda
             }
             lines.Add(line);
             outrec_.Text = lines.ToArray();
-        }
-
-        /// <summary>フォームの最小サイズ(96dpi での大きさを画面の dpi に合わせる)</summary>
-        public static void FormMinimumSizeChange(Form form_, Size size_)
-        {
-            form_.MinimumSize = DpiSize(form_, size_);
-        }
-
-        /// <summary>フォームの大きさ(96dpi での大きさを画面の dpi に合わせる)</summary>
-        public static void FormSizeChange(Form form_, Size size_)
-        {
-            form_.Size = DpiSize(form_, size_);
-        }
-
-        private static Size DpiSize(Form form_, Size size_)
-        {
-            using (Graphics g = form_.CreateGraphics())
-            {
-                return new Size((int)(size_.Width * g.DpiX / 96), (int)(size_.Height * g.DpiY / 96));
-            }
         }
     }
 }
