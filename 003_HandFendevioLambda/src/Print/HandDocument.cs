@@ -155,14 +155,14 @@ namespace Hand.Fendevio.Lambda.Print
             // ミリメートルは変換行列で表す(libgdiplus は PageUnit が Millimeter の時の文字の配置を誤る)
             g_.PageUnit = GraphicsUnit.Pixel;
             g_.ScaleTransform(g_.DpiX / 25.4f, g_.DpiY / 25.4f);
+            PrinterConfig config = PrinterConfig.ForPrint(PrintMode);
             PointF move = page_.Draw.Margin;
             if (isPrinter_)
             {
-                PrinterConfig config = new PrinterConfig(PrintMode);
                 move = new PointF(move.X + config.OffsetX - PrintableRect.X, move.Y + config.OffsetY - PrintableRect.Y);
             }
             g_.TranslateTransform(move.X, move.Y);
-            string minus = PrintMode == PrintMode.OCRPrint ? new PrinterConfig(PrintMode.PAPER_SHINKOKU).OcrMinusSign : null;
+            string minus = PrintMode == PrintMode.OCRPrint ? config.OcrMinusSign : null;
             List<OutRecClass> drawn = page_.Draw.Draw(g_, page_.PageNo, page_.Target, minus);
             g_.Restore(state);
             return drawn;

@@ -145,22 +145,15 @@ namespace Hand.Fendevio.Lambda.Print
 
         private void buttonPrintOut_Click(object sender, EventArgs e)
         {
-            PrinterSettings settings = Printer.PrinterSettings;
-            if (settings.PrintToFile && string.IsNullOrEmpty(settings.PrintFileName))
-            {
-                using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PDF|*.pdf", FileName = Text + ".pdf" })
-                {
-                    if (dialog.ShowDialog(this) != DialogResult.OK) return;
-                    settings.PrintFileName = dialog.FileName;
-                }
-            }
-            settings.Copies = (short)numericCopies.Value;
+            if (!AskFileName()) return;
+            Printer.PrinterSettings.Copies = (short)numericCopies.Value;
             if (!MessageShowCautionPrint()) return;
             SaveInjiSettei();
             int result = OnPrintOut();
             if (result == 0)
             {
-                PrinterConfig config = new PrinterConfig(PrintMode) { PrinterName = Printer.PrinterName };
+                PrinterConfig config = PrinterConfig.ForPrint(PrintMode);
+                config.PrinterName = Printer.PrinterName;
                 config.Save();
                 DialogResult = DialogResult.OK;
                 Close();
@@ -171,10 +164,25 @@ namespace Hand.Fendevio.Lambda.Print
             }
         }
 
+        /// <summary>ファイルに出力するプリンタで、ファイル名がまだなければ聞く(やめたら false)</summary>
+        private bool AskFileName()
+        {
+            PrinterSettings settings = Printer.PrinterSettings;
+            if (settings.PrintToFile && string.IsNullOrEmpty(settings.PrintFileName))
+            {
+                using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PDF|*.pdf", FileName = Text + ".pdf" })
+                {
+                    if (dialog.ShowDialog(this) != DialogResult.OK) return false;
+                    settings.PrintFileName = dialog.FileName;
+                }
+            }
+            return true;
+        }
+
         /// <summary>印字位置調整(ずれを mm で入れ、テスト印刷で確かめる)</summary>
         private void buttonAdjust_Click(object sender, EventArgs e)
         {
-            PrinterConfig config = new PrinterConfig(PrintMode);
+            PrinterConfig config = PrinterConfig.ForPrint(PrintMode);
             using (Form form = new Form { Text = "印字位置調整", FormBorderStyle = FormBorderStyle.FixedDialog, ClientSize = new Size(300, 130), StartPosition = FormStartPosition.CenterParent })
             {
                 NumericUpDown x = new NumericUpDown { Minimum = -20, Maximum = 20, DecimalPlaces = 1, Increment = 0.1m, Value = (decimal)config.OffsetX, Location = new Point(120, 10) };
@@ -200,17 +208,16 @@ namespace Hand.Fendevio.Lambda.Print
         }
 
         /// <summary>テスト印刷(派生クラスの文書を選んだプリンタに出す)</summary>
-        protected void PrintTestDocument()
+        private void PrintTestDocument()
         {
+            if (!AskFileName()) return;
             using (PrintDocument document = OnGetTestDocument())
             {
-                HandDocument hand = document as HandDocument;
-                if (document == null) return;
-                if (hand != null)
+                if (document is HandDocument)
                 {
-                    hand.Print();
+                    ((HandDocument)document).Print();
                 }
-                else
+                else if (document != null)
                 {
                     document.Print();
                 }

@@ -70,14 +70,15 @@ namespace Hand.Fendevio.Lambda.Print
         /// <summary>印刷の種類ごとに保存したプリンタ、なければ既定のプリンタ(なければファイル)</summary>
         public static Printer Default(PrintMode mode_)
         {
-            string name = new PrinterConfig(mode_).PrinterName;
+            string name = PrinterConfig.ForPrint(mode_).PrinterName;
             if (name == null || !new Printer("").IsValid(name)) name = new PrinterSettings().IsValid ? new PrinterSettings().PrinterName : "";
             return new Printer(name);
         }
     }
 
     /// <summary>
-    /// 印刷の種類(用紙)ごとのプリンタ設定。設定のフォルダーの Printer_(種類).xml に保存する。
+    /// 用紙(PAPER_SHINKOKU 申告書の OCR 用紙、PAPER_SEIGAN そのほか)ごとのプリンタ設定。
+    /// 設定のフォルダーの Printer_(用紙).xml に保存する。
     /// </summary>
     public class PrinterConfig
     {
@@ -100,6 +101,12 @@ namespace Hand.Fendevio.Lambda.Print
                     OcrMinusSign = saved.OcrMinusSign;
                 }
             }
+        }
+
+        /// <summary>印刷の種類の用紙の設定(OCR 印刷は申告書の用紙)</summary>
+        public static PrinterConfig ForPrint(PrintMode mode_)
+        {
+            return new PrinterConfig(mode_ == PrintMode.OCRPrint ? PrintMode.PAPER_SHINKOKU : PrintMode.PAPER_SEIGAN);
         }
 
         public string PrinterName { get; set; }
