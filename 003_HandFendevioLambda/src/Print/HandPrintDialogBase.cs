@@ -33,7 +33,6 @@ namespace Hand.Fendevio.Lambda.Print
         protected Button buttonAllSelect;
         protected Button buttonHikaeSelect;
         protected Button buttonTeishutsuSelect;
-        protected CheckBox checkBoxExceptColor;
         protected UltraToolTipManager ultraToolTipManagerBase;
         private readonly NumericUpDown numericCopies = new NumericUpDown { Minimum = 1, Maximum = 99, Location = new Point(10, 24), Width = 60 };
         private Printer printer;
@@ -44,8 +43,6 @@ namespace Hand.Fendevio.Lambda.Print
             tabPagePrint = new UltraTabPageControl();
             HeaderFooter = new UltraTabPageControl();
             UltraTabPageControl tabPage2 = new UltraTabPageControl(), tabPage3 = new UltraTabPageControl();
-            checkBoxExceptColor = new CheckBox { Text = "カラーの帳票を印刷しない", AutoSize = true, Location = new Point(16, 16) };
-            tabPage3.Controls.Add(checkBoxExceptColor);
             string[] names = { "印刷", "ヘッダー・フッター", "詳細", "カラー" };
             UltraTabPageControl[] pages = { tabPagePrint, HeaderFooter, tabPage2, tabPage3 };
             UltraTab[] tabs = new UltraTab[pages.Length];

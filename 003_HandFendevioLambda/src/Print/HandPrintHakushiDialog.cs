@@ -19,6 +19,7 @@ namespace Hand.Fendevio.Lambda.Print
         protected UltraTabControl tabPrintList;
         protected UltraTabPageControl tabPage1, tabPage2, tabPage3, tabPage4, tabPage5, tabPage6, tabPage7;
         protected HandDataGridView handDataGridView1, handDataGridView2, handDataGridView3, handDataGridView4, handDataGridView5, handDataGridView6;
+        private readonly CheckBox checkBoxExceptColor = new CheckBox { Text = "カラーの帳票を印刷しない", AutoSize = true, Location = new Point(16, 16) };
 
         public HandPrintHakushiDialog()
         {
@@ -48,6 +49,7 @@ namespace Hand.Fendevio.Lambda.Print
             panel4.Controls.Add(tabPrintList);
             panel3.Controls.Add(panel4);
             panel3.Height = 370;
+            tabPrint.Tabs[3].TabPage.Controls.Add(checkBoxExceptColor);
             buttonAllSelect.Visible = buttonHikaeSelect.Visible = buttonTeishutsuSelect.Visible = true;
             buttonAllSelect.Click += (s, e) => Select(0, 5);
             buttonTeishutsuSelect.Click += (s, e) => Select(0);
