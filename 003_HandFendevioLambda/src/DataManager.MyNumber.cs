@@ -20,15 +20,18 @@ namespace Hand.Fendevio.Lambda
 
         /// <summary>権限がなくクラウドから取り出せなかったマイナンバー</summary>
         [Browsable(false)]
-        public List<string[]> ListAuthorityErr { get; } = new List<string[]>();
+        public List<string[]> ListAuthorityErr { get { return _listAuthorityErr; } set { _listAuthorityErr = value ?? new List<string[]>(); } }
+        private List<string[]> _listAuthorityErr = new List<string[]>();
 
         /// <summary>生年月日の誤り({氏名, 生年月日})</summary>
         [Browsable(false)]
-        public List<string[]> ListBirthErr { get; } = new List<string[]>();
+        public List<string[]> ListBirthErr { get { return _listBirthErr; } set { _listBirthErr = value ?? new List<string[]>(); } }
+        private List<string[]> _listBirthErr = new List<string[]>();
 
         /// <summary>マイナンバーのない人({帳票名, 氏名, クラウドID})</summary>
         [Browsable(false)]
-        public List<string[]> ListNotExistMynumber { get; } = new List<string[]>();
+        public List<string[]> ListNotExistMynumber { get { return _listNotExistMynumber; } set { _listNotExistMynumber = value ?? new List<string[]>(); } }
+        private List<string[]> _listNotExistMynumber = new List<string[]>();
 
         /// <summary>変更があって保存していない</summary>
         public bool Modified { get; set; }

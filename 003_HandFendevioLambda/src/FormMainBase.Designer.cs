@@ -136,6 +136,13 @@ namespace Hand.Fendevio.Lambda
             this.AddLambdaMessage("M20", "確認", "画面の設定(ウィンドウの大きさ、一覧の列幅など)を初期状態に戻します\r\nよろしいですか？", "", MessageIconType.QUESTION, "M01Yes", "M01No");
             this.AddLambdaMessage("M129", "データチェック", "エラーはありませんでした", "", MessageIconType.INFORMATION, "M01OK");
             this.AddLambdaMessage("M131", "データチェック", "エラーがあります\r\nエラー一覧を確認してください", "", MessageIconType.WARNING, "M01OK");
+            this.messageManagerLambda.MessageButtons.AddRange(new[] {
+                new MessageButton { ID = "M219OK", Text = "&OK" }, new MessageButton { ID = "M219Cancel", Text = "キャンセル" },
+                new MessageButton { ID = "M187OK", Text = "&OK" }, new MessageButton { ID = "M187Cancel", Text = "キャンセル" },
+                new MessageButton { ID = "M221Yes", Text = "はい(&Y)" }, new MessageButton { ID = "M221No", Text = "いいえ(&N)" } });
+            this.AddLambdaMessage("M187", "マイナンバー", "<0>にはマイナンバーが印字されます\r\nクラウドからマイナンバーを取り出して印字します", "", MessageIconType.WARNING, "M187OK", "M187Cancel");
+            this.AddLambdaMessage("M219", "マイナンバー", "<0>にはマイナンバーが印字されます\r\n取り扱いに注意してください", "", MessageIconType.WARNING, "M219OK", "M219Cancel");
+            this.AddLambdaMessage("M221", "マイナンバー", "マイナンバーを取り出せなかった方がいます\r\nこのまま続けますか？", "", MessageIconType.QUESTION, "M221Yes", "M221No");
             this.AddLambdaMessage("M143", "パスワード", "パスワードが一致しません\r\nもう一度入力してください", "", MessageIconType.WARNING, "M01OK");
 
             // 配置

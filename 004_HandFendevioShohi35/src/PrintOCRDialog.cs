@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Auth;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.MyNumberAPI;
 using Hand.Fendevio.Lambda.Controls;
