@@ -43,8 +43,8 @@ namespace Hand.Fendevio.Lambda
         public UserControlDataList()
         {
             this.listView = new ListView { Name = "listView", Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false };
-            this.listView.DoubleClick += (s, e) => this.OnDataOpen();
-            this.listView.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) this.OnDataOpen(); };
+            this.listView.DoubleClick += (s, e) => this.OpenSelected();
+            this.listView.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) this.OpenSelected(); };
             this.listView.ColumnWidthChanged += this.ListView_ColumnWidthChanged;
             this.Controls.Add(this.listView);
             this.Check = new CheckSetting(this.listView);
@@ -159,7 +159,8 @@ namespace Hand.Fendevio.Lambda
             this.Reload();
         }
 
-        private void OnDataOpen()
+        /// <summary>選んだデータを開く(DataOpen を起こす。選んでいなければ何もしない)</summary>
+        public void OpenSelected()
         {
             if (this.DataOpen != null && this.SelectedDatas.Count > 0) this.DataOpen(this, EventArgs.Empty);
         }

@@ -1,5 +1,5 @@
 using System;
-using System.Threading;
+using System.IO;
 using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Lambda
@@ -9,21 +9,27 @@ namespace Hand.Fendevio.Lambda
     /// </summary>
     public static partial class Utility
     {
-        private static Mutex duplexMutex;
+        private static FileStream duplexLock;
 
         /// <summary>
-        /// 同じ名前のプログラムが既に動いているか(名前付きミューテックス。最初の起動が持ち続ける)
+        /// 同じ名前のプログラムが既に動いているか。一時フォルダーの名前ごとのファイルの先頭をロックし、
+        /// ロックできなければ動いている(ロックはプログラムが終わるまで持つ)
         /// </summary>
         public static bool IsDuplexExecution(string name_)
         {
-            bool createdNew;
-            Mutex mutex = new Mutex(true, "Fendevio_" + name_.GetHashCode().ToString("X8"), out createdNew);
-            if (!createdNew)
+            uint hash = 2166136261;
+            foreach (char c in name_) hash = (hash ^ c) * 16777619;
+            FileStream stream = new FileStream(Path.Combine(Path.GetTempPath(), "Fendevio_" + hash.ToString("X8") + ".lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+            try
             {
-                mutex.Dispose();
+                stream.Lock(0, 1);
+            }
+            catch (IOException)
+            {
+                stream.Dispose();
                 return true;
             }
-            duplexMutex = mutex;
+            duplexLock = stream;
             return false;
         }
 
