@@ -22,8 +22,9 @@ namespace Hand.Fendevio.Lambda
     }
 
     /// <summary>
-    /// メインフォームのうち、電子申告データのチェックと作成。
-    /// チェックの処理とエラー一覧のペインは、SchemaCheck のエラー一覧(UCSchemaError)が IkkatsuCheck を設定されたときに登録する。
+    /// メインフォームのうち、電子申告データのチェックと作成。チェックの処理(SchemaCheckProc)は、SchemaCheck のエラー一覧
+    /// (UCSchemaError)が一括チェックを設定されたときに登録する。作成はチェックを通った申告の、対象の帳票のデータと
+    /// 製品の MakeXMLDataSub(SET) が作ったマイナンバーの表を、申告1件につき1ファイルに書く(DenshiDataWriter)。
     /// </summary>
     public partial class FormMainBase
     {
@@ -57,27 +58,18 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public string MakeXMLData(string folder_)
         {
-            if (this.SchemaCheckProc == null) return null;
-            menuType menu = this.MenuType;
-            if (menu != menuType.FrmIkkatsuSakusei) this.MenuType = menuType.FrmSakusei;
-            try
-            {
-                List<string> ids = this.SchemaCheckProc();
-                if (ids == null) return null;
-                this.MakeXMLDataSub(modeType.SET);
-                string name = string.IsNullOrEmpty(this._dataManager.FilePath) ? this._dataManager["X_DataID"].S : Path.GetFileNameWithoutExtension(this._dataManager.FilePath);
-                return DenshiDataWriter.Write(this._dataManager, ids, this._dataManager.LinkD.mynumberT.mynumber, Path.Combine(folder_, name + ".xml"));
-            }
-            finally
-            {
-                this.MenuType = menu;
-            }
+            List<string> ids = this.SchemaCheckProc == null ? null : this.SchemaCheckProc();
+            if (ids == null) return null;
+            this.MakeXMLDataSub(modeType.SET);
+            string name = this._dataManager.FilePath != "" ? Path.GetFileNameWithoutExtension(this._dataManager.FilePath) : this._dataManager["X_DataID"].S;
+            return DenshiDataWriter.Write(this._dataManager, ids, this._dataManager.LinkD.mynumberT.mynumber, Path.Combine(folder_, name + ".xml"));
         }
 
         /// <summary>申告データのファイルを順に開いて、それぞれの電子申告データを作る。作ったファイルを返す</summary>
         public List<string> MakeXMLDataIkkatsu(string[] files_, string folder_)
         {
             List<string> made = new List<string>();
+            menuType menu = this.MenuType;
             this.MenuType = menuType.FrmIkkatsuSakusei;
             try
             {
@@ -90,7 +82,7 @@ namespace Hand.Fendevio.Lambda
             }
             finally
             {
-                this.MenuType = menuType.None;
+                this.MenuType = menu;
             }
             return made;
         }
