@@ -129,11 +129,20 @@ namespace Hand.Fendevio.Lambda
             // 共通のメッセージ
             this.messageManagerLambda.MessageButtons.AddRange(new[] {
                 new MessageButton { ID = "M01OK", Text = "&OK" }, new MessageButton { ID = "M01Yes", Text = "はい(&Y)" },
-                new MessageButton { ID = "M01No", Text = "いいえ(&N)" }, new MessageButton { ID = "M01Cancel", Text = "キャンセル" } });
+                new MessageButton { ID = "M01No", Text = "いいえ(&N)" }, new MessageButton { ID = "M01Cancel", Text = "キャンセル" },
+                new MessageButton { ID = "M187OK", Text = "&OK" }, new MessageButton { ID = "M187Cancel", Text = "キャンセル" },
+                new MessageButton { ID = "M219OK", Text = "&OK" }, new MessageButton { ID = "M219Cancel", Text = "キャンセル" },
+                new MessageButton { ID = "M221Yes", Text = "はい(&Y)" }, new MessageButton { ID = "M221No", Text = "いいえ(&N)" } });
             this.AddLambdaMessage("M00", "エラー", "処理中にエラーが発生しました\r\n<0>", "<1>", MessageIconType.ERROR, "M01OK");
             this.AddLambdaMessage("M10", "起動", "プログラムの部品のバージョンが違うため起動できません\r\n<0>", "", MessageIconType.ERROR, "M01OK");
             this.AddLambdaMessage("M19", "確認", "データが変更されています\r\n保存しますか？", "", MessageIconType.QUESTION, "M01Yes", "M01No", "M01Cancel");
             this.AddLambdaMessage("M20", "確認", "画面の設定(ウィンドウの大きさ、一覧の列幅など)を初期状態に戻します\r\nよろしいですか？", "", MessageIconType.QUESTION, "M01Yes", "M01No");
+            this.AddLambdaMessage("M64", "印刷", "印刷できませんでした", "<0>", MessageIconType.ERROR, "M01OK");
+            this.AddLambdaMessage("M147", "マイナンバー", "マイナンバーが入力されていません", "", MessageIconType.WARNING, "M01OK");
+            this.AddLambdaMessage("M187", "マイナンバー", "マイナンバーのクラウドにサインインしていません\r\nマイナンバーを印字せずに「<0>」を印刷しますか？", "", MessageIconType.QUESTION, "M187OK", "M187Cancel");
+            this.AddLambdaMessage("M219", "マイナンバー", "「<0>」にはマイナンバーが印字されます\r\n取り扱いに注意してください", "", MessageIconType.WARNING, "M219OK", "M219Cancel");
+            this.AddLambdaMessage("M221", "マイナンバー", "クラウドのマイナンバーを「<0>」に印字します\r\nよろしいですか？", "", MessageIconType.QUESTION, "M221Yes", "M221No");
+            this.AddLambdaMessage("M255", "確認", "次の項目は入力できる文字数を超えています\r\n<0>\r\n超えた部分を削除しますか？", "", MessageIconType.QUESTION, "M01Yes", "M01No");
             this.AddLambdaMessage("M129", "データチェック", "エラーはありませんでした", "", MessageIconType.INFORMATION, "M01OK");
             this.AddLambdaMessage("M131", "データチェック", "エラーがあります\r\nエラー一覧を確認してください", "", MessageIconType.WARNING, "M01OK");
             this.AddLambdaMessage("M143", "パスワード", "パスワードが一致しません\r\nもう一度入力してください", "", MessageIconType.WARNING, "M01OK");

@@ -669,6 +669,37 @@ namespace Hand.Fendevio.Lambda
             UtilityDockMan.SchemaCheckPaneForceOpenClose(this.ultraDockManager1, false);
         }
 
+        /// <summary>印刷の前にマイナンバーの注意を確かめるか(データを開いていて、注意する帳票があるとき)</summary>
+        public bool MessageShowCautionPrePrint()
+        {
+            return this._dataManager.IsDataAlive && this.cautionIDList.Count > 0;
+        }
+
+        /// <summary>
+        /// 帳票 id_ がマイナンバーを印字するなら知らせて、押されたボタンを返す(知らせなければ "")。
+        /// このパソコンのマイナンバーは M219、クラウドはサインインしていなければ M187、していれば印字する人を集めて M221
+        /// </summary>
+        public string MessageShowCautionPrint(string id_, string tyohyoN_)
+        {
+            return this.CautionMessage(id_, tyohyoN_, -1, false);
+        }
+
+        /// <summary>プレビューの前の注意。続けてよければ true</summary>
+        public bool MessageShowCautionPrintPreview(string id_, string tyohyoN_, int idx_ = -1, bool isPrint_ = false, bool isPreview_ = true)
+        {
+            string answer = this.CautionMessage(id_, tyohyoN_, idx_, isPreview_);
+            return answer != "M219Cancel" && answer != "M187Cancel" && answer != "M221No";
+        }
+
+        private string CautionMessage(string id_, string tyohyoN_, int idx_, bool isPreview_)
+        {
+            if (!this._dataManager.IsDataAlive || !this.MessageShowCautionJyoken(id_, tyohyoN_, isPreview_)) return "";
+            if (this._dataManager["X_Cloud"].I != 1) return this.messageManagerLambda.MessageShow("M219", tyohyoN_);
+            if (!this._dataManager.LinkD.IsLogin) return this.messageManagerLambda.MessageShow("M187", tyohyoN_);
+            this.MakeXMLDataSub(modeType.RED, id_, tyohyoN_, null, idx_);
+            return this.messageManagerLambda.MessageShow("M221", tyohyoN_);
+        }
+
         public virtual void SetReturnCloudId() { }
         public virtual void SetCloudIdFromMyNumberDataToLambda() { }
         public virtual void SetMyNumberFromCloudToMyNumberData() { }

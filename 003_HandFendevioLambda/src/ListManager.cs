@@ -5,7 +5,7 @@ namespace Hand.Fendevio.Lambda
     /// <summary>
     /// 選択リストのファイル(データフォルダーの List フォルダーの LIST*.LST と、その置き場所を書いた LIST*.LNK)
     /// </summary>
-    public static class ListManager
+    public static partial class ListManager
     {
         /// <summary>リストのフォルダー</summary>
         public static string ListDirectory

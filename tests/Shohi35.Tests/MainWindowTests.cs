@@ -20,6 +20,9 @@ namespace Shohi35.Tests
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "mainwin" + Guid.NewGuid().ToString("N"));
         private readonly List<Form> forms = new List<Form>();
+        // 計算順(CalculateMain の static な表)は FormMain ごとに足されるので、ほかのテストのために元の長さに戻す
+        private readonly Dictionary<System.Collections.IList, int> orders = typeof(CalculateMain).GetFields(BindingFlags.Static | BindingFlags.NonPublic)
+            .Where(x => x.FieldType == typeof(List<ICalculate>)).Select(x => (System.Collections.IList)x.GetValue(null)).ToDictionary(l => l, l => l.Count);
 
         public MainWindowTests()
         {
@@ -31,6 +34,7 @@ namespace Shohi35.Tests
         public void Dispose()
         {
             foreach (Form f in forms) f.Dispose();
+            foreach (var order in orders) while (order.Key.Count > order.Value) order.Key.RemoveAt(order.Value);
             Restart();
             Directory.Delete(dir, true);
         }
@@ -90,8 +94,9 @@ namespace Shohi35.Tests
             Tool(f, "新規作成");
             Assert.True(dm.IsDataAlive);
             Assert.Contains(f.MdiChildren, c => c.Name == "K01000_KIHON");
-            dm["K01000_T_1_1_9"].S = "山田商店";                     // 法人名(計算で納税者名に)
-            dm["K01000_T_1_1_12"].S = "山田太郎";
+            FormMDIBase kihon = (FormMDIBase)f.ActiveMdiChild;
+            ScreenTests.Type(kihon, "K01000_T_1_1_9", "山田商店");     // 法人名(計算で納税者名に)
+            ScreenTests.Type(kihon, "K01000_T_1_1_12", "山田太郎");
             Tool(f, "データの上書き保存");
             string path = dm.FilePath;
             Assert.True(File.Exists(path));
