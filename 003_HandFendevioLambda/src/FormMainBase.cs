@@ -287,6 +287,13 @@ namespace Hand.Fendevio.Lambda
             return this.GetType().Assembly.GetType(this.GetType().Namespace + ".Table_" + ID_);
         }
 
+        /// <summary>帳票画面を作る(Table_&lt;ID_&gt;(DataManager)。ないものは null)</summary>
+        protected virtual Form NewMdiChild(string ID_)
+        {
+            Type type = this.GetFormType(ID_);
+            return type == null ? null : (Form)Activator.CreateInstance(type, this._dataManager);
+        }
+
         /// <summary>帳票画面 Table_&lt;ID_&gt; を &lt;ID_&gt;_&lt;kubun_&gt; の名前で開く(開いていれば前に出す)</summary>
         public void MakeMdiChild(string ID_, string kubun_, string text_)
         {
@@ -295,9 +302,8 @@ namespace Hand.Fendevio.Lambda
             Form child = this.SearchChildForm(name);
             if (child == null)
             {
-                Type type = this.GetFormType(ID_);
-                if (type == null) return;
-                child = (Form)Activator.CreateInstance(type, this._dataManager);
+                child = this.NewMdiChild(ID_);
+                if (child == null) return;
                 child.Name = name;
                 child.Text = text_;
                 child.MdiParent = this;
