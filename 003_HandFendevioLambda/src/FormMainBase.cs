@@ -20,9 +20,6 @@ namespace Hand.Fendevio.Lambda
     /// <summary>税理士法の書面の種類(KZKIHO_T_1_1_11 の値)</summary>
     public enum ProductTypeKubun { SHOTOKU = 1, SETAISHOTOKUZEI = 2 }
 
-    /// <summary>消費税の計算の方式(データ連携で渡す。一般課税・簡易課税)</summary>
-    public enum TaxationCalculationType { TaxOnUses = 0, DifferenceUses = 1 }
-
     /// <summary>
     /// メイン画面の基底。起動(ライセンスの判定、部品のバージョンの確認、スキーマの読み込み ThreadProc、メニューの作成)、
     /// 申告データの新規作成・読み込み・保存・終了(LambdaStorage)、帳票一覧(MainMenu 表)と帳票画面(Table_&lt;ID&gt;)、
@@ -287,6 +284,13 @@ namespace Hand.Fendevio.Lambda
             return this.GetType().Assembly.GetType(this.GetType().Namespace + ".Table_" + ID_);
         }
 
+        /// <summary>帳票画面を作る(Table_&lt;ID_&gt;(DataManager)。ないものは null)</summary>
+        protected virtual Form NewMdiChild(string ID_)
+        {
+            Type type = this.GetFormType(ID_);
+            return type == null ? null : (Form)Activator.CreateInstance(type, this._dataManager);
+        }
+
         /// <summary>帳票画面 Table_&lt;ID_&gt; を &lt;ID_&gt;_&lt;kubun_&gt; の名前で開く(開いていれば前に出す)</summary>
         public void MakeMdiChild(string ID_, string kubun_, string text_)
         {
@@ -295,9 +299,8 @@ namespace Hand.Fendevio.Lambda
             Form child = this.SearchChildForm(name);
             if (child == null)
             {
-                Type type = this.GetFormType(ID_);
-                if (type == null) return;
-                child = (Form)Activator.CreateInstance(type, this._dataManager);
+                child = this.NewMdiChild(ID_);
+                if (child == null) return;
                 child.Name = name;
                 child.Text = text_;
                 child.MdiParent = this;
@@ -667,6 +670,37 @@ namespace Hand.Fendevio.Lambda
         protected void SchemaErrorDockClose()
         {
             UtilityDockMan.SchemaCheckPaneForceOpenClose(this.ultraDockManager1, false);
+        }
+
+        /// <summary>印刷の前にマイナンバーの注意を確かめるか(データを開いていて、注意する帳票があるとき)</summary>
+        public bool MessageShowCautionPrePrint()
+        {
+            return this._dataManager.IsDataAlive && this.cautionIDList.Count > 0;
+        }
+
+        /// <summary>
+        /// 帳票 id_ がマイナンバーを印字するなら知らせて、押されたボタンを返す(知らせなければ "")。
+        /// このパソコンのマイナンバーは M219、クラウドはサインインしていなければ M187、していれば印字する人を集めて M221
+        /// </summary>
+        public string MessageShowCautionPrint(string id_, string tyohyoN_)
+        {
+            return this.CautionMessage(id_, tyohyoN_, -1, false);
+        }
+
+        /// <summary>プレビューの前の注意。続けてよければ true</summary>
+        public bool MessageShowCautionPrintPreview(string id_, string tyohyoN_, int idx_ = -1, bool isPrint_ = false, bool isPreview_ = true)
+        {
+            string answer = this.CautionMessage(id_, tyohyoN_, idx_, isPreview_);
+            return answer != "M219Cancel" && answer != "M187Cancel" && answer != "M221No";
+        }
+
+        private string CautionMessage(string id_, string tyohyoN_, int idx_, bool isPreview_)
+        {
+            if (!this._dataManager.IsDataAlive || !this.MessageShowCautionJyoken(id_, tyohyoN_, isPreview_)) return "";
+            if (this._dataManager["X_Cloud"].I != 1) return this.messageManagerLambda.MessageShow("M219", tyohyoN_);
+            if (!this._dataManager.LinkD.IsLogin) return this.messageManagerLambda.MessageShow("M187", tyohyoN_);
+            this.MakeXMLDataSub(modeType.RED, id_, tyohyoN_, null, idx_);
+            return this.messageManagerLambda.MessageShow("M221", tyohyoN_);
         }
 
         public virtual void SetReturnCloudId() { }

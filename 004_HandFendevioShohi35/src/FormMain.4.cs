@@ -5,6 +5,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinDock;
+using WSShohi35;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.FendevioCipher;
 
