@@ -727,9 +727,8 @@ namespace Hand.Fendevio.Shohi35
 					}
                     break;
 				case DBEditType.Delete:
-					// For Delete the personal-number ID is read from column index 4, for Cut from
-					// "C37".
-					mynumberID = mdi_.GetActiveRow().ItemArray[4].ToString();
+					// The personal-number ID is in "C37", for Delete as for Cut.
+					mynumberID = mdi_.GetActiveRow()["C37"].ToString();
 
 					if (!string.IsNullOrEmpty(mynumberID))
 					{

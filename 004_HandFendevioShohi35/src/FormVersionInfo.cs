@@ -31,7 +31,7 @@ namespace Hand.Fendevio.Shohi35
             {
                 // Reads the version resource of the DLL in the startup folder. A missing file
                 // throws, which the Load handler reports as a broken install.
-                return FileVersionInfo.GetVersionInfo(Path.Combine(Application.StartupPath, "lambda2.dll")).ProductVersion;
+                return FileVersionInfo.GetVersionInfo(Path.Combine(Application.StartupPath, "Lambda2.dll")).ProductVersion;
             }
         }
 

@@ -41,7 +41,7 @@ namespace Hand.Fendevio.Lambda.Print
 
         public DrawClass(string id_, string printdll_, DataManager dm_)
         {
-            data = PrintData.Find(GetType().Assembly, printdll_, id_);
+            data = PrintData.Find(printdll_, id_);
             ID = id_;
             DataManager = dm_;
             DocumentName = data.Name;
@@ -68,7 +68,7 @@ namespace Hand.Fendevio.Lambda.Print
 
         public DrawClass(string id_, string printdll_, DataSet ds_)
         {
-            data = PrintData.Find(GetType().Assembly, printdll_, id_);
+            data = PrintData.Find(printdll_, id_);
             ID = id_;
             DocumentName = data.Name;
             Target = new TargetClass(data.Target);

@@ -73,7 +73,7 @@ namespace Hand.Fendevio.Lambda.Print
                 grid_.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "ID", Visible = false });
                 grid_.Columns.Add(new DataGridViewColumn(new DataGridViewDisableCheckBoxCell()) { HeaderText = "控用", Width = 45 });
             }
-            foreach (PrintData data in PrintData.List(GetType().Assembly, PRINTDATADLL))
+            foreach (PrintData data in PrintData.List(PRINTDATADLL))
             {
                 if (data.Kubun == category_ && IsID(data.ID, data.Table))
                 {

@@ -64,7 +64,7 @@ namespace Hand.Fendevio.Lambda.Print
 
     /// <summary>
     /// 帳票データ(印刷データDLL)の帳票一覧の1件。帳票のレイアウトは持たず(DrawClass が項目を並べる)、
-    /// 製品のアセンブリに埋め込んだ「DLL名.xml」から区分・番号・名称・項目の表・印刷対象・マイナンバー項目を読む。
+    /// 印刷データDLL(プログラムと同じ所)に埋め込んだ「DLL名.xml」から区分・番号・名称・項目の表・印刷対象・マイナンバー項目を読む。
     /// 同じ帳票の「ID_1」「ID_2」… は続きの用紙で、項目を用紙の数で分けて持つ。
     /// </summary>
     internal class PrintData
@@ -78,13 +78,14 @@ namespace Hand.Fendevio.Lambda.Print
         public int Sheet, Sheets = 1;
 
         /// <summary>帳票一覧(埋め込みがなければ空)</summary>
-        public static List<PrintData> List(Assembly asm_, string printdll_)
+        public static List<PrintData> List(string printdll_)
         {
-            string key = asm_.FullName + "/" + printdll_;
+            string key = printdll_;
             List<PrintData> list;
             if (cache.TryGetValue(key, out list)) return list;
             list = new List<PrintData>();
-            using (Stream stream = asm_.GetManifestResourceStream(Path.GetFileNameWithoutExtension(printdll_) + ".xml"))
+            string name = Path.GetFileNameWithoutExtension(printdll_);
+            using (Stream stream = Assembly.Load(name).GetManifestResourceStream(name + ".xml"))
             {
                 if (stream != null)
                 {
@@ -111,9 +112,9 @@ namespace Hand.Fendevio.Lambda.Print
         }
 
         /// <summary>帳票ID の1件(一覧になければ ID を名称・表とする)</summary>
-        public static PrintData Find(Assembly asm_, string printdll_, string id_)
+        public static PrintData Find(string printdll_, string id_)
         {
-            return List(asm_, printdll_).Find(d => d.ID == id_) ?? new PrintData { ID = id_, Name = id_, Table = id_.Split('_')[0] };
+            return List(printdll_).Find(d => d.ID == id_) ?? new PrintData { ID = id_, Name = id_, Table = id_.Split('_')[0] };
         }
     }
 }
