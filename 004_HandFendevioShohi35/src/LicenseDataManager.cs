@@ -8,14 +8,10 @@ namespace Hand.Fendevio.Shohi35
     /// </summary>
     public class LicenseDataManager : LicenseDataManagerBase
     {
-        /// <summary>サーバーの答えの説明</summary>
-        public string Message { get; private set; } = "";
-
         public override void Hantei(string productId_)
         {
             Stubs.Licence.LicenceAnswer answer = Stubs.Licence.LicenceServer.Ask(productId_, Environment.UserName + "@" + Environment.MachineName);
             this.IsLicensed = answer.IsLicensed;
-            this.Message = answer.Message;
             this.IsDownLoadHantei = true;
         }
     }

@@ -5,14 +5,12 @@ namespace Stubs.Licence
     /// <summary>ライセンスのサーバーの答え</summary>
     public class LicenceAnswer
     {
-        public LicenceAnswer(bool isLicensed_, string message_)
+        public LicenceAnswer(bool isLicensed_)
         {
             IsLicensed = isLicensed_;
-            Message = message_;
         }
 
         public bool IsLicensed { get; }
-        public string Message { get; }
     }
 
     /// <summary>ライセンスのサーバー(いつも断る)</summary>
@@ -21,7 +19,7 @@ namespace Stubs.Licence
         /// <summary>製品 productId_ をこの利用者 user_ が使えるか尋ねる</summary>
         public static LicenceAnswer Ask(string productId_, string user_)
         {
-            return new LicenceAnswer(false, "この製品のライセンスはありません");
+            return new LicenceAnswer(false);
         }
     }
 }
