@@ -87,8 +87,6 @@ namespace Shohi35.Tests
             foreach (var o in orders) while (o.List.Count > o.Count) o.List.RemoveAt(o.List.Count - 1);
             Call(f, "DataNewProc");
             dm = (DataManager)Get(f, "_dataManager");
-            // メイン画面の DataManager のマイナンバーの暗号化データ・クラウド連携(基底が作るまでここで)
-            if (dm.LinkD == null) { dm.CipherD = new Hand.Fendevio.FendevioCipher.CipherDataManager(); dm.LinkD = new Hand.Fendevio.MyNumberAPI.LinkDataManager(); }
             Fill(dm, "X_NOZEISHAADR", "東京都千代田区", "X_ZEIMUSHOzeimushoNM", "麹町", "K01000_T_1_1_9", "株式会社東西商事", "K01000_T_1_1_12", "東西太郎",
                 "X_KAZEIKIKANFROMyy", "5", "X_KAZEIKIKANFROMmm", "4", "X_KAZEIKIKANFROMdd", "1", "X_KAZEIKIKANTOyy", "6", "X_KAZEIKIKANTOmm", "3", "X_KAZEIKIKANTOdd", "31");
             return f;
