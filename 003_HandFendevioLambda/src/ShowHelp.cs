@@ -13,17 +13,14 @@ namespace Hand.Fendevio.Lambda
         /// <summary>操作説明書のファイル名</summary>
         public static string pdfName = "";
 
-        /// <summary>最後に開いた URI(file:…#page=頁)</summary>
-        public static string LastUri { get; private set; }
-
         /// <summary>操作説明書を page_ 頁で開く(関連付けられたアプリケーションで開く)</summary>
         public static void ShowPDFHelp(int page_)
         {
             string path = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), pdfName);
-            LastUri = new Uri(path).AbsoluteUri + "#page=" + Math.Max(page_, 1);
+            string uri = new Uri(path).AbsoluteUri + "#page=" + Math.Max(page_, 1);
             try
             {
-                Process.Start(new ProcessStartInfo(LastUri) { UseShellExecute = true });
+                Process.Start(new ProcessStartInfo(uri) { UseShellExecute = true });
             }
             catch (Exception e)
             {
