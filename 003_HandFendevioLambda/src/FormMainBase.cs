@@ -50,7 +50,7 @@ namespace Hand.Fendevio.Lambda
         public FormMainBase()
         {
             this.InitializeComponent();
-            this._dataManager = new DataManager { MessageMan = this.messageManagerLambda };
+            this._dataManager = new DataManager { MessageMan = this.messageManagerLambda, CipherD = new FendevioCipher.CipherDataManager(), LinkD = new Hand.Fendevio.MyNumberAPI.LinkDataManager() };
             this.configManager = ConfigManager.GetInstance();
             this.TreeTyohyo.AfterSelect += (s, e) => { if (e.Action != TreeViewAction.Unknown) this.TreeNodeOpen(e.Node); };
             this.TreeTyohyo.NodeMouseDoubleClick += (s, e) => this.TreeNodeOpen(e.Node);
@@ -336,7 +336,7 @@ namespace Hand.Fendevio.Lambda
         {
             foreach (Form child in this.MdiChildren)
             {
-                if (child is FormMDIBase) ((FormMDIBase)child).ReDraw();
+                if (child is FormMDIBase) ((FormMDIBase)child).StateChange();
             }
         }
 

@@ -45,7 +45,7 @@ namespace Shohi35.Tests
             typeof(ConfigManager).GetField("instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         }
 
-        private FormMain Start()
+        internal FormMain Start()
         {
             FormMain f = new FormMain();
             forms.Add(f);
@@ -54,15 +54,15 @@ namespace Shohi35.Tests
             return f;
         }
 
-        private static DataManager D(FormMain f) => (DataManager)typeof(FormMainBase).GetField("_dataManager", Any).GetValue(f);
+        internal static DataManager D(FormMain f) => (DataManager)typeof(FormMainBase).GetField("_dataManager", Any).GetValue(f);
 
-        private static void Tool(FormMain f, string key) =>
+        internal static void Tool(FormMain f, string key) =>
             typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", Any).Invoke(f, new object[] { f, new ToolClickEventArgs(f.Toolbars.Tools[key], null) });
 
         private static T Find<T>(Control c, string name) where T : Control => (T)c.Controls.Find(name, true)[0];
 
         /// <summary>action_ の間に出る画面を順に answers_ で扱う(文字列はそのボタンを押す)。出たメッセージの ID の本文を返す</summary>
-        private static List<string> Modal(Action action_, params object[] answers_)
+        internal static List<string> Modal(Action action_, params object[] answers_)
         {
             List<string> shown = new List<string>();
             Queue<object> queue = new Queue<object>(answers_);
