@@ -336,7 +336,7 @@ namespace Hand.Fendevio.Lambda
         {
             foreach (Form child in this.MdiChildren)
             {
-                if (child is FormMDIBase) ((FormMDIBase)child).ReDraw();
+                if (child is FormMDIBase) ((FormMDIBase)child).StateChange();
             }
         }
 
