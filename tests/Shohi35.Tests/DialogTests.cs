@@ -13,22 +13,8 @@ namespace Shohi35.Tests
 {
     /// <summary>データ管理の画面(バックアップ・リストア・ログ・削除・ステータス・検索・繰越・予定・修正)</summary>
     [Collection("CalculateMain")]
-    public class DialogTests : IDisposable
+    public class DialogTests : TempDataFolder
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "dlgtest" + Guid.NewGuid().ToString("N"));
-
-        public DialogTests()
-        {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-            ConfigManager.GetInstance().Setting.SelectDirectory = Path.Combine(dir, "data");
-            Directory.CreateDirectory(LambdaStorage.DataDirectory);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(dir, true);
-        }
-
         /// <summary>データフォルダーに申告データを保存する(fields_ は 項目名, 値 …)</summary>
         private static string Save(DataManager dm, params string[] fields_)
         {

@@ -14,22 +14,8 @@ namespace Shohi35.Tests
 {
     /// <summary>電子申告: データチェック(エラー一覧と項目への移動)と電子申告データの作成</summary>
     [Collection("CalculateMain")]
-    public class EfilingTests : IDisposable
+    public class EfilingTests : TempDataFolder
     {
-        internal readonly string dir = Path.Combine(Path.GetTempPath(), "eftest" + Guid.NewGuid().ToString("N"));
-
-        public EfilingTests()
-        {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-            ConfigManager.GetInstance().Setting.SelectDirectory = Path.Combine(dir, "data");
-            Directory.CreateDirectory(LambdaStorage.DataDirectory);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(dir, true);
-        }
-
         internal static object Get(object obj, string name)
         {
             for (Type t = obj.GetType(); t != null; t = t.BaseType)
