@@ -50,7 +50,7 @@ namespace Shohi35.Tests
         }
 
         /// <summary>文書の各ページに描いたレコード</summary>
-        private static List<List<OutRecClass>> Pages(HandDocument doc_)
+        internal static List<List<OutRecClass>> Pages(HandDocument doc_)
         {
             List<List<OutRecClass>> pages = new List<List<OutRecClass>>();
             using (Bitmap bitmap = new Bitmap(100, 140))
@@ -62,7 +62,7 @@ namespace Shohi35.Tests
         }
 
         /// <summary>ページに描いた項目の文字(描いていなければ null)</summary>
-        private static string Text(List<OutRecClass> page_, string field_)
+        internal static string Text(List<OutRecClass> page_, string field_)
         {
             OutRecClass rec = page_.FirstOrDefault(r => r.FieldName.ToString() == field_);
             return rec == null ? null : string.Join("/", rec.Text);
@@ -255,6 +255,16 @@ namespace Shohi35.Tests
             Assert.Equal(pages_ + "/" + pages_, pages.Last().Single(r => r.Code == DrawCode.フッター).Text[0]);
             Assert.DoesNotContain(pages[0], r => r.Code == DrawCode.ヘッダー);
             Assert.Contains(pages.Last(), r => r.Text[0] == "行" + rows_);
+        }
+
+        /// <summary>付表5-3 の売上割合: 判定処理はゼロを空にする前の値で、ゼロの行を印刷しない</summary>
+        [Fact]
+        public void SalesRatiosOfZeroAreLeftOut()
+        {
+            DataManager dm = Data("H05100_T_1_5_7=0", "H05100_T_1_5_8=25", "H05100_T_1_5_9=0", "H05100_T_1_5_10=0", "H05100_T_1_5_11=0", "H05100_T_1_5_12=75");
+            List<OutRecClass> records = Pages(Document("H05300", dm)).SelectMany(p => p).ToList();
+            Assert.Equal("25", Text(records, "H05100_T_1_5_8"));
+            Assert.Null(Text(records, "H05100_T_1_5_7"));
         }
 
         /// <summary>判定処理: ゼロの印刷、マイナンバーの印字設定、印刷条件(null は印刷しない)</summary>

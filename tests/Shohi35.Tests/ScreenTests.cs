@@ -198,10 +198,7 @@ namespace Shohi35.Tests
                     form.Show();
                     Application.DoEvents();
                     Assert.True(form.RowList.Count > 0, type.Name);
-                    if (!type.Name.EndsWith("300"))
-                    {
-                        Assert.True(form.RowList.Any(r => r.Cells.Any(c => c != null && c.FieldName.Length > 0)), type.Name);
-                    }
+                    Assert.True(form.RowList.Any(r => r.Cells.Any(c => c != null && c.FieldName.Length > 0)), type.Name);
                 }
             }
         }

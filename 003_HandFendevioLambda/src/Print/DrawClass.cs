@@ -56,7 +56,8 @@ namespace Hand.Fendevio.Lambda.Print
             {
                 foreach (DataColumn column in table.Columns)
                 {
-                    if (!column.ColumnName.StartsWith("A_") && column.ColumnName != "VIEWIDX" && !all.Contains(column.ColumnName)) all.Add(column.ColumnName);
+                    if (!column.ColumnName.StartsWith("A_") && column.ColumnName != "VIEWIDX" && !all.Contains(column.ColumnName)
+                        && (data.Fields.Length == 0 || data.Fields.Any(f => column.ColumnName.StartsWith(f)))) all.Add(column.ColumnName);
                 }
             }
             // 続きの用紙(ID_1 …)があれば、項目を用紙の数で順に分ける
@@ -289,8 +290,9 @@ namespace Hand.Fendevio.Lambda.Print
                 return;
             }
             rec.Range = new RectangleF(rec.Range.X + move_.Width, rec.Range.Y + move_.Height, rec.Range.Width, rec.Range.Height);
-            Bind(ref rec, recno_);
+            bool zero = Bind(ref rec, recno_);
             if (rec.Jyoken.条件あり && onJudgeJyoken != null) onJudgeJyoken(ref rec, DataManager, recno_);
+            if (zero) rec.Text[0] = "";
             if ((rec.Code == DrawCode.ヘッダー && !DrawHeader(ref rec)) || (rec.Code == DrawCode.フッター && !DrawFooter(ref rec)) || !rec.IsPrint)
             {
                 return;
@@ -300,8 +302,8 @@ namespace Hand.Fendevio.Lambda.Print
             drawn_.Add(rec);
         }
 
-        /// <summary>項目の値を Text[0] に入れる(ゼロの扱い、マイナンバーの取得を含む)</summary>
-        private void Bind(ref OutRecClass rec_, int recno_)
+        /// <summary>項目の値を Text[0] に入れる(マイナンバーの取得を含む)。印刷しないゼロ(判定処理の後で空にする)なら true</summary>
+        private bool Bind(ref OutRecClass rec_, int recno_)
         {
             FieldNameClass field = rec_.FieldName;
             object value;
@@ -321,15 +323,12 @@ namespace Hand.Fendevio.Lambda.Print
             }
             else
             {
-                return;
+                return false;
             }
             string text = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
             decimal number;
-            if (IsNumeric(type) && decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) && number == 0
-                && !(rec_.Jyoken.ゼロ印刷 && (onJyokenZero == null || onJyokenZero(field, DataManager, recno_))))
-            {
-                text = "";
-            }
+            bool zero = IsNumeric(type) && decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number) && number == 0
+                && !(rec_.Jyoken.ゼロ印刷 && (onJyokenZero == null || onJyokenZero(field, DataManager, recno_)));
             rec_.Text[0] = text;
             if (rec_.IsMyNumber && onGetMynumber != null)
             {
@@ -337,6 +336,7 @@ namespace Hand.Fendevio.Lambda.Print
                 rec_.Text[0] = myNumber;
                 onMyNumberPrintIsPrintSetting(ref rec_, myNumber, recno_);
             }
+            return zero;
         }
 
         private static void Render(Graphics g_, OutRecClass rec_)

@@ -64,7 +64,7 @@ namespace Hand.Fendevio.Lambda.Print
 
     /// <summary>
     /// 帳票データ(印刷データDLL)の帳票一覧の1件。帳票のレイアウトは持たず(DrawClass が項目を並べる)、
-    /// 印刷データDLL(プログラムと同じ所)に埋め込んだ「DLL名.xml」から区分・番号・名称・項目の表・印刷対象・マイナンバー項目を読む。
+    /// 印刷データDLL(プログラムと同じ所)に埋め込んだ「DLL名.xml」から区分・番号・名称・項目の表・項目・印刷対象・マイナンバー項目を読む。
     /// 同じ帳票の「ID_1」「ID_2」… は続きの用紙で、項目を用紙の数で分けて持つ。
     /// </summary>
     internal class PrintData
@@ -74,6 +74,8 @@ namespace Hand.Fendevio.Lambda.Print
         public string ID, Kubun = "", Group = "", Name, Table;
         public int Target = PrintTarget.提出用 | PrintTarget.控用;
         public string[] MyNumber = new string[0];
+        /// <summary>印刷する項目名の頭(空なら表の項目すべて)</summary>
+        public string[] Fields = new string[0];
         /// <summary>同じ帳票の用紙の中の位置と用紙の数</summary>
         public int Sheet, Sheets = 1;
 
@@ -97,6 +99,7 @@ namespace Hand.Fendevio.Lambda.Print
                         d.Table = e.HasAttribute("表") ? e.GetAttribute("表") : d.ID.Split('_')[0];
                         if (e.HasAttribute("対象")) d.Target = int.Parse(e.GetAttribute("対象"));
                         if (e.HasAttribute("マイナンバー")) d.MyNumber = e.GetAttribute("マイナンバー").Split(' ');
+                        if (e.HasAttribute("項目")) d.Fields = e.GetAttribute("項目").Split(' ');
                         list.Add(d);
                     }
                 }
