@@ -62,6 +62,7 @@ namespace Hand.Fendevio.Shohi35
 
             D["X_KAZEIKIKANFROMera"].C = Utility.GengoNo(D["K01000_T_1_1_60"].S); // 平or令の値取得
             D["X_KAZEIKIKANTOera"].C = Utility.GengoNo(D["K01000_T_1_1_61"].S); // 平or令の値取得
+            UtilityShohi.SetKazeiKikan(D);
             D["X_TYUKANKIKANFROMera"].C = Utility.GengoNo(D["K01000_T_1_1_62"].S); // 平or令の値取得
             D["X_TYUKANKIKANTOera"].C = Utility.GengoNo(D["K01000_T_1_1_63"].S); // 平or令の値取得
 

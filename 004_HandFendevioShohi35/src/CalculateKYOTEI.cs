@@ -49,6 +49,7 @@ namespace Hand.Fendevio.Shohi35
 
             D["X_KAZEIKIKANFROMera"].C = Utility.GengoNo(D["K01000_T_1_1_60"].S); // 平or令の値取得
             D["X_KAZEIKIKANTOera"].C = Utility.GengoNo(D["K01000_T_1_1_61"].S); // 平or令の値取得
+            UtilityShohi.SetKazeiKikan(D);
             D["K01000_T_3_1_1"].C = Utility.GengoNo(D["K01000_T_1_1_65"].S); // 平or令の値取得
             D["K01000_T_3_1_5"].C = Utility.GengoNo(D["K01000_T_1_1_66"].S); // 平or令の値取得
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Hand.Fendevio.Lambda;
 
@@ -28,6 +29,13 @@ namespace Hand.Fendevio.Shohi35
                 list_.SystemFilter.FilterItems.Add(item);
                 list_.SystemFilter.Select(item);
             }
+        }
+
+        /// <summary>データ一覧の課税期間(X_KAZEIKIKAN、"令5.1.1～令5.12.31")を課税期間の元号・年月日から書く(期間の年がなければ空)</summary>
+        public static void SetKazeiKikan(DataManager D)
+        {
+            Func<string, string> date = x => (Utility.GengoShortString(D[x + "era"].I) + " ").Substring(0, 1).Trim() + D[x + "yy"].I + "." + D[x + "mm"].I + "." + D[x + "dd"].I;
+            D["X_KAZEIKIKAN"].S = D["X_KAZEIKIKANFROMyy"].I == 0 ? "" : date("X_KAZEIKIKANFROM") + "～" + date("X_KAZEIKIKANTO");
         }
 
         /// <summary>マイナンバーを印字する帳票(印刷ID)</summary>
