@@ -186,6 +186,7 @@ namespace Shohi35.Tests
             dm = Convert(new FormKurikoshi(), ConvertMain.Kurikoshi, dm, old);
             Assert.Equal("35", dm["X_Ban"].S);
             Assert.Equal(6, dm["X_KAZEIKIKANFROMyy"].I);
+            Assert.Equal("令6.1.1～令6.12.31", LambdaStorage.ReadIndex(dm.FilePath).ItItems["X_KAZEIKIKAN"]);     // データ一覧の課税期間
 
             dm = CalculationTests.GeneralReturn();
             string yotei = Save(dm, "X_SHINKOKUKBNkubunCD", "27", "X_KAZEIKIKANTOKUREI", "1");

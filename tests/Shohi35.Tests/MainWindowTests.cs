@@ -6,6 +6,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Shohi35;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
@@ -126,6 +128,51 @@ namespace Shohi35.Tests
                 Find<Button>(p, "buttonOpen").PerformClick();
             }));
             Assert.Equal("山田商店", dm["X_NOZEISHANM"].S);
+        }
+
+        [Fact]
+        public void CurrentRateScheduleShowsAndPrintsTheRecalculatedFigures()
+        {
+            FormMain f = Start();
+            DataManager dm = D(f);
+            Tool(f, "新規作成");                                      // 一般課税、付表1-3
+            dm["K01000_T_1_1_28"].SS = "1";                           // 個人で計算表を使う
+            dm["K01000_T_1_1_29"].SS = "1";
+            dm["M31000_T_1_6_1"].C = 11000000m;                       // 課税売上げ 標準税率(税込み)
+            Tool(f, "再計算");
+            Tool(f, "H01300_SINKOKU");
+            Row row = ((FormMDIBase)f.ActiveMdiChild).RowList[0];
+            Assert.Equal("10,000,000", row.GetDisplayText(row.FindCell("H01100_T_1_3_1"), 0));
+            Assert.Null(row.FindCell("H01100_T_1_1_1"));             // 旧税率の列は付表1-1 だけ
+            List<OutRecClass> page = null;
+            Modal(() => Tool(f, "印刷プレビュー"), (Action<Form>)(p =>
+            {
+                page = PrintTests.Pages(((Hand.Fendevio.Shohi35.PrintPreviewDialog)p).Document)[0];
+                p.Close();
+            }));
+            Assert.Equal("10000000", PrintTests.Text(page, "H01100_T_1_3_1"));
+            Assert.Null(PrintTests.Text(page, "H01100_T_1_1_1"));
+        }
+
+        [Fact]
+        public void CarriedOverReturnOpensRecalculated()
+        {
+            FormMain f = Start();
+            DataManager dm = D(f);
+            Tool(f, "新規作成");
+            dm["M31000_T_1_6_1"].C = 11000000m;
+            Tool(f, "データの上書き保存");
+            string last = dm.FilePath;
+            Assert.NotEqual(0m, dm["S31000_T_1_1_9"].C);
+            Modal(() => Tool(f, "データ繰越B"), (Action<Form>)(k =>
+            {
+                UserControlDataList list = (UserControlDataList)typeof(FormOpenBase).GetField("userControlDataList1", Any).GetValue(k);
+                list.SelectIndex(list.Datas.FindIndex(d => d.FilePath == last));
+                k.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Name == "Open").PerformClick();
+            }));
+            Assert.NotEqual(last, dm.FilePath);
+            Assert.Equal(0m, dm["M31000_T_1_6_1"].C);
+            Assert.Equal(0m, dm["S31000_T_1_1_9"].C);                // 金額を繰り越さないので差引税額も 0
         }
 
         [Fact]

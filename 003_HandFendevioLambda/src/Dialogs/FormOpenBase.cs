@@ -29,7 +29,9 @@ namespace Hand.Fendevio.Lambda
         {
             this.Text = "データを開く";
             this.StartPosition = FormStartPosition.CenterParent;
-            SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 230 };
+            // 一覧の広さは画面の大きさに従い、フォルダーの木は 230(大きさが決まった Load で置く)
+            SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, FixedPanel = FixedPanel.Panel1 };
+            this.Load += (s, e) => split.SplitterDistance = 230;
             split.Panel1.Controls.Add(this.userControlFolderTree);
             split.Panel2.Controls.Add(this.userControlDataList1);
             split.Panel2.Controls.Add(this.panelTop);
@@ -133,6 +135,16 @@ namespace Hand.Fendevio.Lambda
                         if (this.ConvertProc != null)
                         {
                             this.ConvertProc(D);
+                            // 再計算と同じく、変更イベントを止めて全体計算してから保存する
+                            D.InvokeEvent = false;
+                            try
+                            {
+                                if (D.calculateAllExecute != null) D.calculateAllExecute(D, EventArgs.Empty);
+                            }
+                            finally
+                            {
+                                D.InvokeEvent = true;
+                            }
                             path = LambdaStorage.NewFilePath();
                             D.DataSave(path);
                         }
