@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Shohi35.Tests
 {
-    /// <summary>基本情報(Table_K01000)。Table_K01000 は FormMain と一緒にビルドに入る(それまで Shohi35.Tests.csproj が外す)</summary>
+    /// <summary>基本情報(Table_K01000)</summary>
     [Collection("CalculateMain")]
     public class KihonScreenTests
     {
