@@ -1170,8 +1170,8 @@ namespace Hand.Fendevio.Shohi35
         }
 
         /// <summary>
-        /// The cell loops read resource keys "row1.Cells", then "row1.Cells1" to "row1.Cells67",
-        /// and "row1.FixedCells" to "row1.FixedCells76". The loop counts must match the entries in
+        /// The cell loops read resource keys "row1.Cells", then "row1.Cells1" to "row1.Cells80",
+        /// and "row1.FixedCells" to "row1.FixedCells80". The loop counts must match the entries in
         /// the resource file.
         /// </summary>
         private void InitializeComponent()
@@ -1221,13 +1221,13 @@ namespace Hand.Fendevio.Shohi35
             // 
             this.row1.BackColor = Color.LightGray;
             this.row1.CalcColor = LaColorIndex.Blue;
-            for (var i = 0; i < 68; i++)
+            for (var i = 0; i < 81; i++)
             {
                 this.row1.Cells.Add((Cell)resources.GetObject(i == 0 ? "row1.Cells" : "row1.Cells" + i));
             }
             this.row1.DataManager = null;
             this.row1.Editor = null;
-            for (var i = 0; i < 77; i++)
+            for (var i = 0; i < 81; i++)
             {
                 this.row1.FixedCells.Add((FixedCell)resources.GetObject(i == 0 ? "row1.FixedCells" : "row1.FixedCells" + i));
             }

@@ -129,6 +129,36 @@ namespace Shohi35.Tests
         }
 
         [Fact]
+        public void InterimPeriodTypedOnTheBasicScreenMakesTheInterimReturn()
+        {
+            FormMain f = Start();
+            DataManager dm = D(f);
+            Tool(f, "新規作成");
+            FormMDIBase kihon = (FormMDIBase)f.ActiveMdiChild;
+            Find<RadioButton>(kihon, "laRadioButton12").Checked = true;  // 課税期間の特例 無
+            Find<RadioButton>(kihon, "laRadioButton2").Checked = true;   // 中間
+            foreach (string[] c in new[] { new[] { "X_TYUKANKIKANFROMyy", "5" }, new[] { "X_TYUKANKIKANFROMmm", "4" }, new[] { "X_TYUKANKIKANFROMdd", "1" },
+                new[] { "X_TYUKANKIKANTOyy", "5" }, new[] { "X_TYUKANKIKANTOmm", "9" }, new[] { "X_TYUKANKIKANTOdd", "30" } })
+            {
+                ScreenTests.Type(kihon, c[0], c[1]);
+            }
+            Assert.Equal(6m, dm["K01000_T_1_1_35"].C);                // 中間申告の計算期間の月数
+            dm["M31000_T_1_6_1"].C = 11000000m;                         // 売上 標準税率(税額 6か月で 24万円を超える)
+            Tool(f, "データの上書き保存");
+            string path = dm.FilePath;
+
+            Modal(() => Tool(f, "予定申告データ作成B"), (Action<Form>)(y =>
+            {
+                UserControlDataList list = AllControls(y).OfType<UserControlDataList>().Single();
+                list.SelectIndex(list.Datas.FindIndex(x => x.FilePath == path));
+                y.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Name == "Open").PerformClick();
+            }));
+            Assert.NotEqual(path, dm.FilePath);
+            Assert.Equal(27, dm["X_SHINKOKUKBNkubunCD"].I);
+            Assert.Equal("要", dm["K01000_T_1_2_36"].S);
+        }
+
+        [Fact]
         public void FormsOpenFromTreeAndMenusFollowBasicInformation()
         {
             FormMain f = Start();
