@@ -408,7 +408,9 @@ namespace Hand.Fendevio.Lambda
                 case "再計算":
                     if (this._dataManager.IsDataAlive && this._dataManager.calculateAllExecute != null)
                     {
+                        this._dataManager.InvokeEvent = false;
                         this._dataManager.calculateAllExecute(this._dataManager, EventArgs.Empty);
+                        this._dataManager.InvokeEvent = true;
                         this.RedrawMDIChildren();
                     }
                     break;

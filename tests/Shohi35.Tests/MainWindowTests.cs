@@ -153,6 +153,19 @@ namespace Shohi35.Tests
         }
 
         [Fact]
+        public void RecalculationCalculatesTheReturn()
+        {
+            FormMain f = Start();
+            DataManager dm = D(f);
+            Tool(f, "新規作成");
+            dm.InvokeEvent = false;
+            dm["M01001_T_2_2_5"].C = 1100000;                         // 計算されていない金額
+            dm.InvokeEvent = true;
+            Tool(f, "再計算");
+            Assert.Equal(1000000m, dm["M01001_T_2_2_10"].C);          // 1100000 / 1.1
+        }
+
+        [Fact]
         public void VersionInformationShowsProgramAndLibraries()
         {
             FormMain f = Start();
