@@ -34,7 +34,7 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// 明細の行を挿入・削除・上下へ移動し、Cut で行の値を取っておいて空にし、Update で取っておいた値を書く
+        /// 明細の行を挿入・削除・上下へ移動し、Update(行のコピー)で行の値を取っておき、Cut(行の貼付け)で取っておいた値を書く
         /// (表の変更イベントで計算が動く)。DBEditType はメイン画面の基底(FormMainBase.cs)にある
         /// </summary>
         public void DBRowEdit(DataRow row_, DBEditType type_)
@@ -63,14 +63,10 @@ namespace Hand.Fendevio.Lambda
                     rows[other] = row_;
                     Renumber(rows);
                     break;
-                case DBEditType.Cut:
-                    this.cutRowValues = row_.ItemArray;
-                    foreach (DataColumn column in table.Columns)
-                    {
-                        if (column.ColumnName != "VIEWIDX") row_[column] = column.DefaultValue;
-                    }
-                    break;
                 case DBEditType.Update:
+                    this.cutRowValues = row_.ItemArray;
+                    break;
+                case DBEditType.Cut:
                     if (this.cutRowValues == null) return;
                     foreach (DataColumn column in table.Columns)
                     {

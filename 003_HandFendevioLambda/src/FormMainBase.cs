@@ -364,15 +364,16 @@ namespace Hand.Fendevio.Lambda
             }
         }
 
-        /// <summary>行の編集(明細の行を挿入・削除・コピー・貼付け・移動)</summary>
+        /// <summary>行の編集(明細の行を挿入・削除・コピー・貼付け・移動。移した行にはカーソルも移る)</summary>
         protected virtual void RowEdit(FormMDIBase mdi_, DBEditType type_)
         {
             DataRow row = mdi_.GetActiveRow();
             if (row == null) return;
+            int index = mdi_.GetActiveRowIndex() + (type_ == DBEditType.Prev ? -1 : type_ == DBEditType.Next ? 1 : 0);
             this._dataManager.DBRowEdit(row, type_);
             this.RedrawMDIChildren();
             mdi_.StateChange();
-            mdi_.MoveFieldNo(mdi_.GetActiveFldNo(), mdi_.GetActiveRowIndex());
+            mdi_.MoveFieldNo(mdi_.GetActiveFldNo(), Math.Max(0, Math.Min(index, mdi_.Row.RecordCount - 1)));
         }
 
         #endregion
@@ -572,9 +573,20 @@ namespace Hand.Fendevio.Lambda
             this.MenuEnableSetSub("データを閉じる", alive);
             this.MenuEnableSetSub("再計算", alive);
             this.MenuEnableSetSub("アクティブなウィンドウを閉じる", this.ActiveMdiChild != null);
-            foreach (string key in new[] { "切り取り", "コピー", "貼り付け", "行の挿入", "行の削除", "行のコピー", "行の貼付け", "上へ移動", "下へ移動" })
+            foreach (string key in new[] { "切り取り", "コピー", "貼り付け" })
             {
                 this.MenuEnableSetSub(key, child);
+            }
+            this.RowMenuEnableSet();
+        }
+
+        /// <summary>行の編集のツールは、カーソルが明細の行にあるときだけ使える(画面はセルを移るたびに呼ぶ)</summary>
+        public void RowMenuEnableSet()
+        {
+            FormMDIBase mdi = this.ActiveMdiChild as FormMDIBase;
+            foreach (string key in new[] { "行の挿入", "行の削除", "行のコピー", "行の貼付け", "上へ移動", "下へ移動" })
+            {
+                this.MenuEnableSetSub(key, mdi != null && mdi.GetActiveRow() != null);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -163,6 +164,30 @@ namespace Shohi35.Tests
             dm.InvokeEvent = true;
             Tool(f, "再計算");
             Assert.Equal(1000000m, dm["M01001_T_2_2_10"].C);          // 1100000 / 1.1
+        }
+
+        [Fact]
+        public void RowCopyAndPaste_RowToolsOnlyInADetailRow()
+        {
+            FormMain f = Start();
+            DataManager dm = D(f);
+            Tool(f, "新規作成");
+            Tool(f, "M00381_SINKOKU");
+            FormMDIBase screen = (FormMDIBase)f.ActiveMdiChild;
+            ScreenTests.Type(screen, "M00381_D_1_C2", "役務A");
+            ScreenTests.Type(screen, "M00381_D_1_C1", "10800");
+            screen.MoveFieldNo("M00381_D_1_C2", 0);
+            Tool(f, "行のコピー");
+            Tool(f, "行のコピー");
+            screen.MoveFieldNo("M00381_D_1_C2", 1);
+            Tool(f, "行の貼付け");
+            DataRow[] rows = dm.T.Tables["M003811"].Select("", "VIEWIDX");
+            Assert.Equal(new object[] { "役務A", 10800m, "役務A", 10800m }, new[] { rows[0]["C2"], rows[0]["C1"], rows[1]["C2"], rows[1]["C1"] });
+            Tool(f, "上へ移動");                                       // カーソルも移した行と上へ
+            Assert.Equal(0, screen.GetActiveRowIndex());
+            Assert.True(f.Toolbars.Tools["行の挿入"].SharedProps.Enabled);
+            screen.MoveFieldNo("M00381_T_2_1_8");                      // 明細の外
+            Assert.False(f.Toolbars.Tools["行の挿入"].SharedProps.Enabled);
         }
 
         [Fact]
