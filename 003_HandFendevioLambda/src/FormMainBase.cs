@@ -444,7 +444,7 @@ namespace Hand.Fendevio.Lambda
                     this.SettingApply();
                     break;
                 case "アクティブなウィンドウを閉じる": if (this.ActiveMdiChild != null) this.ActiveMdiChild.Close(); break;
-                case "ヘルプを開く": ShowHelp.ShowPDFHelp(this.ActiveMdiChild == null ? 1 : this.GetPasswordDialogHelpPage(this.ActiveMdiChild.Name)); break;
+                case "ヘルプを開く":
                 case "ヘルプ目次を開く": ShowHelp.ShowPDFHelp(1); break;
                 case "電子申告データ作成": this.DenshiSakusei(); break;
                 case "電子申告データの一括作成": this.DenshiIkkatsuSakusei(); break;

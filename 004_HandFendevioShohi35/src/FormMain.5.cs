@@ -8,7 +8,7 @@ namespace Hand.Fendevio.Shohi35
 {
 	/// <summary>
 	/// ツールのクリック。消費税のツール(繰越・予定・修正申告の作成、会計からの読込、データの管理、印刷、
-	/// データチェック、マイナンバー、バージョン情報)を処理し、ほかは基底(新規作成・開く・保存・帳票など)に渡す
+	/// データチェック、マイナンバー、帳票のヘルプ、バージョン情報)を処理し、ほかは基底(新規作成・開く・保存・帳票など)に渡す
 	/// </summary>
 	public partial class FormMain : FormMainBase
 	{
@@ -93,6 +93,9 @@ namespace Hand.Fendevio.Shohi35
 					this._dataManager.CipherD.Close();
 					this.SetMenuList("MYNUM", "マイナンバー");
 					this.MenuEnableSet();
+					break;
+				case "ヘルプを開く":
+					ShowHelp.ShowPDFHelp(this.ActiveMdiChild is FormMDIBase ? ShohiHelp.GetTableHelpPageNo((FormMDIBase)this.ActiveMdiChild) : 1);
 					break;
 				case "バージョン情報画面を開く":
 					using (FormVersionInfo form = new FormVersionInfo(this._dataManager))
