@@ -37,6 +37,20 @@ namespace Hand.Fendevio.Lambda
         /// <summary>他の製品のデータからの連携(製品が登録する)</summary>
         protected DataIntegration.DataIntegrationManager diManager = new DataIntegration.DataIntegrationManager();
 
+        /// <summary>データ連動: 他の製品のデータのファイルを選び、開いている申告に取り込んで、取り込んだ項目を知らせる</summary>
+        private void DataIntegrationProc()
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Title = "データ連動する他の製品のデータ" })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                ShohiSetting setting = this.configManager.Setting.ShohiSetting;
+                List<string> taken = this.diManager.Execute(this._dataManager, Path.Combine(Application.StartupPath, setting.DataIntegrationDll), setting.DataIntegrationType, dialog.FileName);
+                if (taken == null) return;
+                this.RedrawMDIChildren();
+                MessageManager.SimpleMessageShow("データ連動", string.Format("{0}項目を取り込みました。", taken.Count), string.Join(Environment.NewLine, taken.ToArray()), "", MessageIconType.INFORMATION);
+            }
+        }
+
         /// <summary>スキーマチェックのペインを登録する</summary>
         public void SetSchemaCheckPane(Control pane_)
         {

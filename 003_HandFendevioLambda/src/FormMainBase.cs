@@ -448,6 +448,7 @@ namespace Hand.Fendevio.Lambda
                 case "ヘルプ目次を開く": ShowHelp.ShowPDFHelp(1); break;
                 case "電子申告データ作成": this.DenshiSakusei(); break;
                 case "電子申告データの一括作成": this.DenshiIkkatsuSakusei(); break;
+                case "データ連動": if (this._dataManager.IsDataAlive) this.DataIntegrationProc(); break;
                 default:
                     // 帳票(ID_区分)
                     string[] parts = key.Split('_');
@@ -572,6 +573,7 @@ namespace Hand.Fendevio.Lambda
             this.MenuEnableSetSub("データの上書き保存", alive && !this._dataManager.IsReadOnly);
             this.MenuEnableSetSub("データを閉じる", alive);
             this.MenuEnableSetSub("再計算", alive);
+            this.MenuEnableSetSub("データ連動", alive && !this._dataManager.IsReadOnly);
             this.MenuEnableSetSub("アクティブなウィンドウを閉じる", this.ActiveMdiChild != null);
             foreach (string key in new[] { "切り取り", "コピー", "貼り付け" })
             {

@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.DataIntegration;
 using Hand.Fendevio.Shohi35;
 using Xunit;
 using static Shohi35.Tests.EfilingTests;
@@ -124,15 +122,20 @@ namespace Shohi35.Tests
             Directory.CreateDirectory(env.dir);
             File.WriteAllText(file, "<data><item id=\"X_NOZEISHAADR\">横浜市中区</item><item id=\"K01000_T_1_1_25\" taxtype=\"0\">48000000</item>"
                 + "<item id=\"K01000_T_1_1_25\" taxtype=\"1\">44000000</item></data>");
+            ConfigManager.GetInstance().Setting.ShohiSetting.DataIntegrationDll = typeof(Stubs.DataIntegration.ShotokuDataIntegration).Assembly.Location;
             DataManager dm;
             using (FormMain f = Main(out dm))
             {
                 Fill(dm, "K01000_T_1_1_26", kani);
                 dm["X_SHINKOKUKBNkubunCD"].SS = kubun.ToString();
-                DataIntegrationManager di = (DataIntegrationManager)Get(f, "diManager");
-                List<string> taken = null;
-                Modal(() => taken = di.Execute(dm, typeof(Stubs.DataIntegration.ShotokuDataIntegration).Assembly.Location,
-                    "Stubs.DataIntegration.ShotokuDataIntegration", file), kijun == null ? new object[] { "SHOHIOK" } : new object[0]);
+                // ファイルのメニューのデータ連動: 他の製品のデータのファイルを選ぶと、取り込んだ項目か断りを知らせる
+                Action<Form> pick = d =>
+                {
+                    MainWindowTests.AllControls(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    MainWindowTests.AllControls(d).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                };
+                string shown = Modal(() => MainWindowTests.Tool(f, "データ連動"), pick, kijun == null ? "SHOHIOK" : "OK").Single();
+                Assert.Equal(kijun == null ? "中間申告のデータ連動には対応しておりません" : "2項目を取り込みました。", shown);
                 Assert.Equal(kijun ?? "", dm["K01000_T_1_1_25"].S);
                 Assert.Equal(kijun == null ? "東京都千代田区" : "横浜市中区", dm["X_NOZEISHAADR"].S);
             }

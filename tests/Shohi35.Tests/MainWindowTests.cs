@@ -205,7 +205,7 @@ namespace Shohi35.Tests
             Assert.Equal("", typeof(FormMain).GetMethod("DLLVersionCheck", Any).Invoke(f, null));    // Lambda2 3.0.18.0 など
         }
 
-        private static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+        internal static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 
         [Fact]
         public void SettingsResetAndTooltipsPersistAcrossRestart()
