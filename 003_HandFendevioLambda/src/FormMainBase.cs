@@ -364,15 +364,16 @@ namespace Hand.Fendevio.Lambda
             }
         }
 
-        /// <summary>行の編集(明細の行を挿入・削除・コピー・貼付け・移動)</summary>
+        /// <summary>行の編集(明細の行を挿入・削除・コピー・貼付け・移動。移した行にはカーソルも移る)</summary>
         protected virtual void RowEdit(FormMDIBase mdi_, DBEditType type_)
         {
             DataRow row = mdi_.GetActiveRow();
             if (row == null) return;
+            int index = mdi_.GetActiveRowIndex() + (type_ == DBEditType.Prev ? -1 : type_ == DBEditType.Next ? 1 : 0);
             this._dataManager.DBRowEdit(row, type_);
             this.RedrawMDIChildren();
             mdi_.StateChange();
-            mdi_.MoveFieldNo(mdi_.GetActiveFldNo(), mdi_.GetActiveRowIndex());
+            mdi_.MoveFieldNo(mdi_.GetActiveFldNo(), Math.Max(0, Math.Min(index, mdi_.Row.RecordCount - 1)));
         }
 
         #endregion
@@ -409,14 +410,8 @@ namespace Hand.Fendevio.Lambda
                     if (this._dataManager.IsDataAlive && this._dataManager.calculateAllExecute != null)
                     {
                         this._dataManager.InvokeEvent = false;
-                        try
-                        {
-                            this._dataManager.calculateAllExecute(this._dataManager, EventArgs.Empty);
-                        }
-                        finally
-                        {
-                            this._dataManager.InvokeEvent = true;
-                        }
+                        this._dataManager.calculateAllExecute(this._dataManager, EventArgs.Empty);
+                        this._dataManager.InvokeEvent = true;
                         this.RedrawMDIChildren();
                     }
                     break;
@@ -449,10 +444,11 @@ namespace Hand.Fendevio.Lambda
                     this.SettingApply();
                     break;
                 case "アクティブなウィンドウを閉じる": if (this.ActiveMdiChild != null) this.ActiveMdiChild.Close(); break;
-                case "ヘルプを開く": ShowHelp.ShowPDFHelp(this.ActiveMdiChild == null ? 1 : this.GetPasswordDialogHelpPage(this.ActiveMdiChild.Name)); break;
+                case "ヘルプを開く":
                 case "ヘルプ目次を開く": ShowHelp.ShowPDFHelp(1); break;
                 case "電子申告データ作成": this.DenshiSakusei(); break;
                 case "電子申告データの一括作成": this.DenshiIkkatsuSakusei(); break;
+                case "データ連動": if (this._dataManager.IsDataAlive) this.DataIntegrationProc(); break;
                 default:
                     // 帳票(ID_区分)
                     string[] parts = key.Split('_');
@@ -577,10 +573,22 @@ namespace Hand.Fendevio.Lambda
             this.MenuEnableSetSub("データの上書き保存", alive && !this._dataManager.IsReadOnly);
             this.MenuEnableSetSub("データを閉じる", alive);
             this.MenuEnableSetSub("再計算", alive);
+            this.MenuEnableSetSub("データ連動", alive && !this._dataManager.IsReadOnly);
             this.MenuEnableSetSub("アクティブなウィンドウを閉じる", this.ActiveMdiChild != null);
-            foreach (string key in new[] { "切り取り", "コピー", "貼り付け", "行の挿入", "行の削除", "行のコピー", "行の貼付け", "上へ移動", "下へ移動" })
+            foreach (string key in new[] { "切り取り", "コピー", "貼り付け" })
             {
                 this.MenuEnableSetSub(key, child);
+            }
+            this.RowMenuEnableSet();
+        }
+
+        /// <summary>行の編集のツールは、カーソルが明細の行にあるときだけ使える(画面はセルを移るたびに呼ぶ)</summary>
+        public void RowMenuEnableSet()
+        {
+            FormMDIBase mdi = this.ActiveMdiChild as FormMDIBase;
+            foreach (string key in new[] { "行の挿入", "行の削除", "行のコピー", "行の貼付け", "上へ移動", "下へ移動" })
+            {
+                this.MenuEnableSetSub(key, mdi != null && mdi.GetActiveRow() != null);
             }
         }
 

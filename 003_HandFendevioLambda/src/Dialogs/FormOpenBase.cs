@@ -137,14 +137,8 @@ namespace Hand.Fendevio.Lambda
                             this.ConvertProc(D);
                             // 再計算と同じく、変更イベントを止めて全体計算してから保存する
                             D.InvokeEvent = false;
-                            try
-                            {
-                                if (D.calculateAllExecute != null) D.calculateAllExecute(D, EventArgs.Empty);
-                            }
-                            finally
-                            {
-                                D.InvokeEvent = true;
-                            }
+                            if (D.calculateAllExecute != null) D.calculateAllExecute(D, EventArgs.Empty);
+                            D.InvokeEvent = true;
                             path = LambdaStorage.NewFilePath();
                             D.DataSave(path);
                         }
