@@ -120,6 +120,7 @@ namespace Shohi35.Tests
         {
             string file = Path.Combine(env.dir, "shotoku.xml");
             Directory.CreateDirectory(env.dir);
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory)); // Mono のファイルの選択は、ないと断りを出す
             File.WriteAllText(file, "<data><item id=\"X_NOZEISHAADR\">横浜市中区</item><item id=\"K01000_T_1_1_25\" taxtype=\"0\">48000000</item>"
                 + "<item id=\"K01000_T_1_1_25\" taxtype=\"1\">44000000</item></data>");
             ConfigManager.GetInstance().Setting.ShohiSetting.DataIntegrationDll = typeof(Stubs.DataIntegration.ShotokuDataIntegration).Assembly.Location;
