@@ -119,6 +119,28 @@ namespace Shohi35.Tests
             Assert.Equal(new[] { "バックアップ正常終了", "バックアップ正常終了", "リストア上書きしませんでした", "リストア正常終了" }, kinds.OrderBy(k => k, StringComparer.Ordinal));
         }
 
+        /// <summary>リストアの一覧はバックアップのフォルダーを指定するまで空。データを元と同じファイルには写さず、知らせてログに残す</summary>
+        [Fact]
+        public void RestoreListsTheBackupFolder_NeverCopiesAFileOntoItself()
+        {
+            DataManager dm = Data();
+            string a = Save(dm);
+            string backup = Directory.CreateDirectory(Path.Combine(dir, "backup")).FullName, b = Path.Combine(backup, Path.GetFileName(a));
+            File.Copy(a, b);
+            FormBackup restore = new FormBackup(dm, new MessageManager(), false);
+            restore.Show();
+            Assert.Empty(restore.GetDataListControl().Datas);
+            restore.SourceDirectory = backup;
+            Assert.Equal(new[] { b }, restore.GetDataListControl().Datas.Select(d => d.FilePath));
+
+            long size = new FileInfo(a).Length;
+            List<string> asked;
+            Backup(dm, false, LambdaStorage.DataDirectory, LambdaStorage.DataDirectory, out asked, "LDLGOK");
+            Assert.Contains(Path.GetFileName(a), asked.Single());
+            Assert.Equal(size, new FileInfo(a).Length);
+            Assert.Contains("元と同じファイルのため写しませんでした", File.ReadAllText(FormBackupLogBase.LogFilePath));
+        }
+
         [Fact]
         public void DeleteAndStatusShowInTheDataList()
         {

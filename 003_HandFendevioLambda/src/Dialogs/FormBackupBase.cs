@@ -48,6 +48,7 @@ namespace Hand.Fendevio.Lambda
             this.buttonBack.Click += (s, e) => this.ShowStep(this.step - 1);
             this.buttonNext.Click += (s, e) => this.NextProc();
             this.SourceDirectory = isBackup_ ? LambdaStorage.DataDirectory : "";
+            this.listStep1.Directory = this.SourceDirectory;
             this.DestinationDirectory = isBackup_ ? "" : LambdaStorage.DataDirectory;
             this.ShowStep(0);
         }
@@ -134,7 +135,7 @@ namespace Hand.Fendevio.Lambda
             this.ShowStep(2);
         }
 
-        /// <summary>選んだデータを先のフォルダーに写し(あるものは確認して上書き)、ログに書く</summary>
+        /// <summary>選んだデータを先のフォルダーに写し(あるものは確認して上書き、元と同じファイルは写さない)、ログに書く</summary>
         private void CopyProc()
         {
             List<string> copied = new List<string>();
@@ -146,7 +147,12 @@ namespace Hand.Fendevio.Lambda
                 string result = "正常終了";
                 try
                 {
-                    if (File.Exists(path) && DialogMessage.Show(this.MessageMan, DialogMessage.Overwrite, fileName, path) != DialogMessage.Yes)
+                    if (string.Equals(Path.GetFullPath(data.FilePath), Path.GetFullPath(path), StringComparison.OrdinalIgnoreCase))
+                    {
+                        result = "元と同じファイルのため写しませんでした";
+                        DialogMessage.Show(this.MessageMan, DialogMessage.Error, fileName, result);
+                    }
+                    else if (File.Exists(path) && DialogMessage.Show(this.MessageMan, DialogMessage.Overwrite, fileName, path) != DialogMessage.Yes)
                     {
                         result = "上書きしませんでした";
                     }
