@@ -37,7 +37,7 @@ namespace Hand.Fendevio.Lambda
             Button buttonOK = new Button { Name = "buttonOK", Text = "転記", DialogResult = DialogResult.OK };
             Button buttonDelete = new Button { Name = "buttonDelete", Text = "削除" };
             Button buttonCancel = new Button { Name = "buttonCancel", Text = "キャンセル", DialogResult = DialogResult.Cancel };
-            buttonDelete.Click += (s, e) => { if (this.grid.CurrentRow != null) this.grid.Rows.Remove(this.grid.CurrentRow); };
+            buttonDelete.Click += (s, e) => { if (this.Selected != null) this.master.Rows.Remove(this.Selected); };
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, FlowDirection = FlowDirection.RightToLeft };
             buttons.Controls.AddRange(new Control[] { buttonCancel, buttonOK, buttonDelete });
             this.grid.DataSource = master_;
@@ -99,17 +99,17 @@ namespace Hand.Fendevio.Lambda
             if (rows.Length > 0) SetData(dm_, rows[0]);
         }
 
-        /// <summary>税理士マスターを表示して、選んだ税理士を申告データへ写す(OK のとき)</summary>
+        /// <summary>税理士マスターを表示して、選んだ税理士を申告データへ写す(OK のとき。マスターの変更も OK のときだけ残す)</summary>
         public static DialogResult MasterToDataManager(DataManager dm_, MessageManager messageMan_)
         {
             DataTable master = Load();
             using (FormZeirishiMaster form = new FormZeirishiMaster(master))
             {
                 DialogResult result = form.ShowDialog();
+                form.grid.EndEdit();
+                if (result == DialogResult.OK) Save(master);
                 if (result == DialogResult.OK && form.Selected == null) result = DialogResult.Cancel;
                 if (result == DialogResult.OK) SetData(dm_, form.Selected);
-                form.grid.EndEdit();
-                Save(master);
                 return result;
             }
         }

@@ -114,6 +114,41 @@ namespace Shohi35.Tests
             }
         }
 
+        /// <summary>税理士マスターの削除: 選んだ税理士を消して転記は残りの税理士。削除は OK で残り、キャンセルでは残らない</summary>
+        [Fact]
+        public void ZeirishiMaster_DeleteKeptOnOKDroppedOnCancel()
+        {
+            DataManager dm;
+            using (FormMain f = Main(out dm))
+            {
+                foreach (string name in new[] { "税理士一郎", "税理士次郎" })
+                {
+                    Fill(dm, "X_ZEIRISHINM", name);
+                    using (Table_KZKIHO kihon = new Table_KZKIHO(dm))
+                    {
+                        Modal(() => Call(kihon, "ultraButton1_Click", null, EventArgs.Empty), "OK");
+                    }
+                }
+                List<string> names = null;
+                foreach (string button in new[] { "buttonOK", "buttonCancel", "buttonCancel" })
+                {
+                    using (Table_KZKIHO kihon = new Table_KZKIHO(dm))
+                    {
+                        Modal(() => Call(kihon, "buttonImportMaster_Click", null, EventArgs.Empty), (Action<Form>)(m =>
+                        {
+                            DataGridView grid = (DataGridView)m.Controls.Find("gridMaster", true)[0];
+                            names = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["X_ZEIRISHINM"].Value).ToList();
+                            grid.CurrentCell = grid.Rows[0].Cells["X_ZEIRISHINM"];
+                            ((Button)m.Controls.Find("buttonDelete", true)[0]).PerformClick();
+                            ((Button)m.Controls.Find(button, true)[0]).PerformClick();
+                        }));
+                    }
+                    if (button == "buttonOK") Assert.Equal("税理士次郎", dm["X_ZEIRISHINM"].S);
+                    else Assert.Equal(new[] { "税理士次郎" }, names);
+                }
+            }
+        }
+
         [Theory]
         [InlineData(6, "0", null)]                    // 追加の申告区分は連携しない(SHOHI021)
         [InlineData(1, "0", "48000000")]              // 一般: 税額算定方式 TaxOnUses の値
