@@ -112,9 +112,11 @@ namespace Hand.Fendevio.Lambda
             this.Modified = false;
         }
 
-        /// <summary>データを閉じる</summary>
+        /// <summary>データを閉じる(マイナンバーの保存先からもサインアウトする)</summary>
         public void DataClose()
         {
+            this.CipherD?.Close();
+            this.LinkD?.Logout();
             this.DataClear();
             this.IsDataAlive = false;
         }

@@ -219,6 +219,7 @@ namespace Hand.Fendevio.Lambda
                 if (this._dataManager.FindColumn(field) == null) throw new LambdaException("保存するデータに項目 " + field + " がありません");
             }
             this.Validate();
+            this.MynumberCloudUpload();
             string path = this._dataManager.FilePath != "" ? this._dataManager.FilePath : LambdaStorage.NewFilePath();
             this._dataManager.DataSave(path);
             this.configManager.AddRecentFile(path);
@@ -642,10 +643,10 @@ namespace Hand.Fendevio.Lambda
 
         #region マイナンバー・電子申告・エラー一覧(製品が処理を加える)
 
-        /// <summary>マイナンバーの入力の前の確認(データを開いていれば入力できる)</summary>
+        /// <summary>マイナンバーの入力の前の確認(データを開いていて、マイナンバーの保存先にサインインしていれば入力できる)</summary>
         protected bool PreProcessOpenMynumberInput()
         {
-            return this._dataManager.IsDataAlive;
+            return this._dataManager.IsDataAlive && this.MynumberSignIn();
         }
 
         /// <summary>マイナンバーの管理番号を付ける・消す</summary>

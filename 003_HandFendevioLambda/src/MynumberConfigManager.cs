@@ -80,5 +80,8 @@ namespace Hand.Fendevio.Lambda
 
         /// <summary>マイナンバーのクラウドのサーバー(このパソコンのフォルダー)</summary>
         public string CloudAddress { get; set; } = Path.Combine(root, "MyNumberCloud");
+
+        /// <summary>マイナンバーの利用者区分(保存先を作る申告データの X_Cloud。USER_TACHIUM ならクラウドに預ける)</summary>
+        public EnvironConfig.UserKubun UserKubun { get; set; }
     }
 }

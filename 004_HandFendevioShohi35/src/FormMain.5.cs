@@ -8,7 +8,7 @@ namespace Hand.Fendevio.Shohi35
 {
 	/// <summary>
 	/// ツールのクリック。消費税のツール(繰越・予定・修正申告の作成、会計からの読込、データの管理、印刷、
-	/// データチェック、マイナンバー、バージョン情報)を処理し、ほかは基底(新規作成・開く・保存・帳票など)に渡す
+	/// データチェック、マイナンバー(入力・照会・サインイン・パスワードの変更・サインアウト)、バージョン情報)を処理し、ほかは基底(新規作成・開く・保存・帳票など)に渡す
 	/// </summary>
 	public partial class FormMain : FormMainBase
 	{
@@ -75,10 +75,14 @@ namespace Hand.Fendevio.Shohi35
 					if (this.SchemaCheckProc != null) this.SchemaCheckProc();
 					break;
 				case "MNUMIN_MYNUM":
+				case "MNUMSE_MYNUM":
+					if (e.Tool.Key == "MNUMSE_MYNUM") this.MynumberCloudDownload();
 					this.MyNumberInputLocal();
+					this.SetMenuList("MYNUM", "マイナンバー");
+					this.MenuEnableSet();
 					break;
 				case "MPASSI_MYNUM":
-					this.PreProcessOpenMynumberInputShohi();
+					if (this.PreProcessOpenMynumberInputShohi() == InputMynumber.FALSE) this.PreProcessOpenMynumberInput();
 					this.SetMenuList("MYNUM", "マイナンバー");
 					this.MenuEnableSet();
 					break;
@@ -91,6 +95,7 @@ namespace Hand.Fendevio.Shohi35
 					break;
 				case "MPASSO_MYNUM":
 					this._dataManager.CipherD.Close();
+					this._dataManager.LinkD.Logout();
 					this.SetMenuList("MYNUM", "マイナンバー");
 					this.MenuEnableSet();
 					break;

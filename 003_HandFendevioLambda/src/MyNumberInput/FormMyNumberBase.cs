@@ -128,14 +128,14 @@ namespace Hand.Fendevio.Lambda.MyNumberInput
         {
         }
 
-        /// <summary>入力を NUMBER1 に書いて暗号化データを保存する。申告データは変更ありにする。</summary>
+        /// <summary>入力を NUMBER1 に書いて暗号化データを保存する(クラウドの申告データは、申告データの保存でクラウドに預ける)。申告データは変更ありにする。</summary>
         protected virtual bool Save()
         {
             try
             {
                 DataTable before = this.D.CipherD.T.Tables["NUMBER1"].Copy();
                 this.MynumberTableSave();
-                this.D.CipherD.Save();
+                if (this.D["X_Cloud"].I != 1) this.D.CipherD.Save();
                 this.After_MynumberTableSave(before);
             }
             catch (Exception ex)
