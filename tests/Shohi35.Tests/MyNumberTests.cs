@@ -12,13 +12,16 @@ using Hand.Fendevio.MyNumberAPI;
 using Hand.Fendevio.Shohi35;
 using MyNumberCloud;
 using Xunit;
+using static Shohi35.Tests.MainWindowTests;
 
 namespace Shohi35.Tests
 {
-    /// <summary>マイナンバー: パスワード、入力ダイアログ、暗号化ファイル、クラウド、検査用数字</summary>
+    /// <summary>マイナンバー: パスワード、入力ダイアログ、暗号化ファイル、クラウド、検査用数字、メイン画面のマイナンバーのツール</summary>
+    [Collection("CalculateMain")]
     public class MyNumberTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "mynumber-" + Guid.NewGuid().ToString("N"));
+        private MainWindowTests main;
 
         public MyNumberTests()
         {
@@ -30,6 +33,8 @@ namespace Shohi35.Tests
 
         public void Dispose()
         {
+            MynumberConfigManager.GetInstance().Setting.UserKubun = EnvironConfig.UserKubun.USER_YOSHIKI;
+            main?.Dispose();
             Directory.Delete(dir, true);
         }
 
@@ -143,6 +148,99 @@ namespace Shohi35.Tests
             Dictionary<string, string[]> back = other.Download();
             Assert.Single(back);
             Assert.Equal(new[] { "987654321093", "", "山田花子" }, back[cloudIds["H1"][0]]);
+        }
+
+        /// <summary>出た画面の名前を names_ に記録し、欄に texts_ を書いて OK を押す(OK のない画面は閉じる)</summary>
+        private static Action<Form> Answer(List<string> names_, params string[] texts_) => p =>
+        {
+            names_.Add(p.Name);
+            Control[] ok = p.Controls.Find("buttonOK", true);
+            for (int i = 0; i < texts_.Length && ok.Length > 0; i++)
+                p.Controls.Find("textBoxPassword" + i, true)[0].Text = texts_[i];
+            if (ok.Length > 0) ((Button)ok[0]).PerformClick();
+            else p.Close();
+        };
+
+        /// <summary>入力ダイアログで申告者のマイナンバーを入れて保存し、閉じる</summary>
+        private static readonly Action<Form> EnterFiler = p =>
+        {
+            Enter((MynumberGrid)p.Controls.Find("mynumberGrid1", true)[0], "123456789018");
+            ((Button)p.Controls.Find("buttonSave", true)[0]).PerformClick();
+            p.Close();
+        };
+
+        /// <summary>保存先のない申告データで初めての入力: データID を付け、パスワードを決めて(確認が違えば断る)ファイルを作り、サインインする</summary>
+        [Fact]
+        public void FirstInput_CreatesEncryptedFileWithPassword()
+        {
+            FormMain f = (main = new MainWindowTests()).Start();
+            DataManager dm = D(f);
+            Tool(f, "新規作成");
+            dm["K01000_T_1_1_12"].S = "山田太郎";
+            List<string> names = new List<string>();
+            Modal(() => Tool(f, "MNUMIN_MYNUM"), Answer(names, "pw", "px"), Answer(names, "pw", "pw"), EnterFiler);
+            Assert.Equal(new[] { "DialogPasswordSetting", "DialogPasswordSetting" }, names);
+            Assert.True(f.Toolbars.Tools["MPASSO_MYNUM"].SharedProps.Visible);
+
+            CipherDataManager reopened = new CipherDataManager();
+            reopened.Open(NumberFile(reopened, dm["X_DataID"].S), "pw");
+            Assert.Equal("123456789018", reopened.T.Tables["NUMBER1"].Select("mynumber_id = '" + dm["K01000_T_1_1_43"].S + "'")[0]["mynumber"]);
+        }
+
+        /// <summary>申告データを閉じるとサインアウトし、次の申告データの入力は自分の保存先を作る</summary>
+        [Fact]
+        public void ClosingReturn_SignsOutOfItsStore()
+        {
+            FormMain f = (main = new MainWindowTests()).Start();
+            DataManager dm = D(f);
+            List<string> names = new List<string>();
+            Tool(f, "新規作成");
+            Modal(() => Tool(f, "MNUMIN_MYNUM"), Answer(names, "pw", "pw"), Answer(names));
+            string first = dm["X_DataID"].S;
+            Modal(() => Tool(f, "データを閉じる"), "M01No");
+            Assert.Equal("", dm.CipherD.GetPassword());
+
+            Tool(f, "新規作成");
+            Modal(() => Tool(f, "MNUMIN_MYNUM"), Answer(names, "pw2", "pw2"), Answer(names));
+            Assert.Equal(new[] { "DialogPasswordSetting", "MyNumberInputDialogShohi", "DialogPasswordSetting", "MyNumberInputDialogShohi" }, names);
+            Assert.NotEqual(first, dm["X_DataID"].S);
+            Assert.Equal(NumberFile(dm.CipherD, dm["X_DataID"].S), dm.CipherD.FilePath);
+        }
+
+        /// <summary>クラウドの利用者: サインイン(違うパスワードは断る)、入力、保存でクラウドに預け、別のフォルダーの写しで照会する</summary>
+        [Fact]
+        public void CloudUser_NumbersSavedToCloud_FetchedForCopyInOtherFolder()
+        {
+            MynumberSetting setting = MynumberConfigManager.GetInstance().Setting;
+            setting.UserKubun = EnvironConfig.UserKubun.USER_TACHIUM;
+            new MyNumberCloudServer(setting.CloudAddress).AddUser("user", "secret", "C1");
+            FormMain f = (main = new MainWindowTests()).Start();
+            DataManager dm = D(f);
+            List<string> names = new List<string>();
+            Tool(f, "新規作成");
+            dm["K01000_T_1_1_12"].S = "山田太郎";
+            Modal(() => Tool(f, "MPASSI_MYNUM"), Answer(names, "user", "wrong"), Answer(names, "user", "secret"));
+            Assert.Equal(new[] { "DialogSignIn", "DialogSignIn" }, names);
+            Assert.Equal(1, dm["X_Cloud"].I);
+            Modal(() => Tool(f, "MNUMIN_MYNUM"), EnterFiler);
+            Tool(f, "データの上書き保存");
+            Assert.NotEqual("", dm["K01000_T_1_1_47"].S);
+            Assert.Empty(Directory.GetFiles(setting.DataDirectory, dm["X_DataID"].S + "*"));
+            string copy = Path.Combine(dir, "other", Path.GetFileName(dm.FilePath));
+            Directory.CreateDirectory(Path.GetDirectoryName(copy));
+            File.Copy(dm.FilePath, copy);
+            Tool(f, "データを閉じる");
+            Assert.False(dm.LinkD.IsLogin);
+
+            f.FileOpenProc(copy);
+            Modal(() => Tool(f, "MPASSI_MYNUM"), Answer(names, "user", "secret"));
+            string shown = null;
+            Modal(() => Tool(f, "MNUMSE_MYNUM"), (Action<Form>)(p =>
+            {
+                shown = ((MynumberGrid)p.Controls.Find("mynumberGrid1", true)[0]).Uds.Rows[0].GetCellValue("Number").ToString();
+                p.Close();
+            }));
+            Assert.Equal("123456789018", shown);
         }
 
         private static bool Enter(MynumberGrid grid_, string number_)
