@@ -161,13 +161,13 @@ namespace Hand.Fendevio.Lambda.Print
             }
         }
 
-        /// <summary>ファイルに出力するプリンタで、ファイル名がまだなければ聞く(やめたら false)</summary>
+        /// <summary>ファイルに出力するプリンタなら、印刷のたびにファイル名を聞く(前のファイル名を出す。やめたら false)</summary>
         private bool AskFileName()
         {
             PrinterSettings settings = Printer.PrinterSettings;
-            if (settings.PrintToFile && string.IsNullOrEmpty(settings.PrintFileName))
+            if (settings.PrintToFile)
             {
-                using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PDF|*.pdf", FileName = Text + ".pdf" })
+                using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PDF|*.pdf", FileName = string.IsNullOrEmpty(settings.PrintFileName) ? Text + ".pdf" : settings.PrintFileName })
                 {
                     if (dialog.ShowDialog(this) != DialogResult.OK) return false;
                     settings.PrintFileName = dialog.FileName;
