@@ -104,8 +104,8 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// 帳票の1行のデータがあり、required_ の各項目がその値で、hasDataColumns_ を指定したときは
-        /// そのどれかに値があるか
+        /// 帳票の1行のデータがあり、required_ の各項目がその値で、hasDataColumns_ のどれか(指定しないときは
+        /// 属性でない列のどれか)に値(空・ゼロでない)があるか
         /// </summary>
         public bool IsExistHashData(string formId_, Dictionary<string, string> required_, List<string> hasDataColumns_ = null)
         {
@@ -123,7 +123,11 @@ namespace Hand.Fendevio.Lambda
             }
             if (hasDataColumns_ == null || hasDataColumns_.Count == 0)
             {
-                return true;
+                hasDataColumns_ = new List<string>();
+                foreach (DataColumn column in table.Columns)
+                {
+                    if (!column.ColumnName.StartsWith("A_")) hasDataColumns_.Add(column.ColumnName);
+                }
             }
             DataRow row = FormRow(table, false);
             return hasDataColumns_.Exists(name => table.Columns.Contains(name) && HasData(row[name]));
@@ -159,7 +163,7 @@ namespace Hand.Fendevio.Lambda
         private static bool HasData(object value_)
         {
             if (value_ == null || value_ == DBNull.Value) return false;
-            if (value_ is string) return ((string)value_).Trim().Length > 0;
+            if (value_ is string) return ((string)value_).Trim().Length > 0 && ((string)value_).Trim() != "0";
             if (value_ is bool) return (bool)value_;
             return DataItem.ToDecimal(value_) != 0;
         }

@@ -75,13 +75,13 @@ namespace Shohi35.Tests
             return doc;
         }
 
-        /// <summary>次に開くフォーム T(モーダル)を操作して閉じる</summary>
-        private void When<T>(Action<T> act_) where T : Form
+        /// <summary>次に開くフォーム T(モーダル。is_ はそのフォームか)を操作して閉じる</summary>
+        private void When<T>(Action<T> act_, Func<T, bool> is_ = null) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (is_ == null || is_(f)));
                 if (form == null) return;
                 timer.Dispose();
                 try { act_(form); } catch (Exception ex) { error = ex; }
@@ -100,6 +100,18 @@ namespace Shohi35.Tests
             Printer printer = new Printer("");
             printer.PrinterSettings.PrintFileName = path_;
             return printer;
+        }
+
+        /// <summary>次に開くファイルの保存ダイアログ(Mono の SaveFileDialog のフォーム)に path_ を入れて保存する。proposed_ は出していたファイル名を受ける</summary>
+        private void SaveAs(string path_, Action<string> proposed_ = null)
+        {
+            When<Form>(f =>
+            {
+                ComboBox name = Controls(f).OfType<ComboBox>().First(c => c.Text.EndsWith(".pdf"));
+                proposed_?.Invoke(name.Text);
+                name.Text = path_;
+                ((Button)f.AcceptButton).PerformClick();
+            }, f => f.GetType().DeclaringType == typeof(CommonDialog));
         }
 
         private static int PdfPages(string path_)
@@ -146,6 +158,7 @@ namespace Shohi35.Tests
                 d.Printer = FilePrinter(pdf);
                 When<PrintKobetsuDialog1>(k =>
                 {
+                    SaveAs(pdf);
                     ((RadioButton)k.Controls.Find("radioButtonRange", true)[0]).Checked = true;
                     k.Controls.Find("editorMinNo", true)[0].Text = "2";
                     k.Controls.Find("editorMaxNo", true)[0].Text = "3";
@@ -195,6 +208,7 @@ namespace Shohi35.Tests
                 DataGridView grid = (DataGridView)typeof(HandPrintHakushiDialog).GetField("handDataGridView2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
                 Assert.EndsWith("【白黒】", (string)grid.Rows[1].Cells[2].Value);
                 grid.Rows[1].Cells[0].Value = true;     // 第一表の白黒も
+                SaveAs(pdf);
                 Click(d, "buttonPrintOut");
             });
             using (PrintHakushiDialog dialog = new PrintHakushiDialog { DataManager = dm, Printer = FilePrinter(pdf) })
@@ -206,15 +220,42 @@ namespace Shohi35.Tests
         }
 
         [Fact]
-        public void Ocr_PrintsTheReturnAndItsTestPrint()
+        public void Hakushi_TicksOnlyTheFormsHoldingData()
+        {
+            DataManager dm = CalculationTests.GeneralReturn();     // 計算はどの帳票にもゼロの行を作る
+            List<string> marked = new List<string>(), ticked = new List<string>();
+            When<PrintHakushiDialog>(d =>
+            {
+                foreach (string grid in new[] { "handDataGridView2", "handDataGridView3" })
+                {
+                    foreach (DataGridViewRow row in ((DataGridView)typeof(HandPrintHakushiDialog).GetField(grid, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).Rows)
+                    {
+                        if ((string)row.Cells[3].Value == "○") marked.Add((string)row.Cells[4].Value);
+                        if (true.Equals(row.Cells[0].Value)) ticked.Add((string)row.Cells[4].Value);
+                    }
+                }
+            });
+            using (PrintHakushiDialog dialog = new PrintHakushiDialog { DataManager = dm })
+            {
+                dialog.ShowDialog();
+            }
+            Assert.Null(error);
+            // 申告書と金額の入った計算表だけ(届出書は一つもない)
+            Assert.Equal(new[] { "S31002", "S32002", "M01001", "M02001", "M05001", "M31000", "M32000", "M33000", "M34000", "M35000" }, marked);
+            Assert.Equal(marked, ticked);
+        }
+
+        [Fact]
+        public void Ocr_PrintsTheReturnAndItsTestPrint_EachToTheFileItAsksFor()
         {
             DataManager dm = Data("S31000_T_7_1_11=1", "S31000_T_1_1_1=-500");
-            string pdf = Path.Combine(dir, "a.pdf"), test = Path.Combine(dir, "test.pdf");
+            string pdf = Path.Combine(dir, "a.pdf"), test = Path.Combine(dir, "test.pdf"), proposed = null;
             When<PrintOCRDialog>(d =>
             {
-                d.Printer = FilePrinter(test);
+                d.Printer = FilePrinter(Path.Combine(dir, "first.pdf"));
+                SaveAs(test);
                 typeof(HandPrintDialogBase).GetMethod("PrintTestDocument", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, null);
-                d.Printer = FilePrinter(pdf);
+                SaveAs(pdf, p => proposed = p);
                 Click(d, "buttonPrintOut");
             });
             using (PrintOCRDialog dialog = new PrintOCRDialog { DataManager = dm })
@@ -222,6 +263,7 @@ namespace Shohi35.Tests
                 dialog.ShowDialog();
             }
             Assert.Null(error);
+            Assert.Equal("test.pdf", proposed);     // 印刷もファイル名を聞き、前のファイル名を出す
             Assert.Equal(1, PdfPages(pdf));
             Assert.Equal(1, PdfPages(test));
         }
