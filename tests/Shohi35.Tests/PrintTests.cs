@@ -240,8 +240,8 @@ namespace Shohi35.Tests
                 dialog.ShowDialog();
             }
             Assert.Null(error);
-            // 申告書と金額の入った計算表だけ(届出書は一つもない)
-            Assert.Equal(new[] { "S31002", "S32002", "M01001", "M02001", "M05001", "M31000", "M32000", "M33000", "M34000", "M35000" }, marked);
+            // 申告書、付表1-3・2-3(付表1-1・2-1 の数字)と金額の入った計算表だけ(届出書は一つもない)
+            Assert.Equal(new[] { "S31002", "S32002", "H01300", "H02300", "M01001", "M02001", "M05001", "M31000", "M32000", "M33000", "M34000", "M35000" }, marked);
             Assert.Equal(marked, ticked);
         }
 
