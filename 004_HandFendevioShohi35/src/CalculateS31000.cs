@@ -91,7 +91,7 @@ namespace Hand.Fendevio.Shohi35
             // positive the other is 0.
             D["S31000_T_1_1_11"].C = Utility.NegativeToZero(D["S31000_T_1_1_9"].C - D["S31000_T_1_1_10"].C);
             D["S31000_T_1_1_12"].C = Utility.NegativeToZero(D["S31000_T_1_1_10"].C - D["S31000_T_1_1_9"].C);
-            D["S31000_T_1_1_13"].C = 0;
+            if (D["X_SHINKOKUKBNkubunCD"].C != 3 && D["X_SHINKOKUKBNkubunCD"].C != 4) D["S31000_T_1_1_13"].C = 0;
             // Line 14 is computed only for filing types 3 and 4, and it is 0 for every other type.
             // It reads lines 8, 11, 12 and 13, so it must come after them.
             D["S31000_T_1_1_14"].C = D["X_SHINKOKUKBNkubunCD"].C == 3 || D["X_SHINKOKUKBNkubunCD"].C == 4 ? Utility.RoundDown(D["S31000_T_1_1_11"].C - D["S31000_T_1_1_8"].C - D["S31000_T_1_1_12"].C - D["S31000_T_1_1_13"].C, 2) : 0;
@@ -117,7 +117,7 @@ namespace Hand.Fendevio.Shohi35
             // Lines 22 and 23 are opposite clamps of line 20 minus line 21.
             D["S31000_T_1_1_22"].C = Utility.NegativeToZero(D["S31000_T_1_1_20"].C - D["S31000_T_1_1_21"].C);
             D["S31000_T_1_1_23"].C = Utility.NegativeToZero(D["S31000_T_1_1_21"].C - D["S31000_T_1_1_20"].C);
-            D["S31000_T_1_1_24"].C = 0;
+            if (D["X_SHINKOKUKBNkubunCD"].C != 3 && D["X_SHINKOKUKBNkubunCD"].C != 4) D["S31000_T_1_1_24"].C = 0;
             D["S31000_T_1_1_25"].C = D["X_SHINKOKUKBNkubunCD"].C == 3 || D["X_SHINKOKUKBNkubunCD"].C == 4 ? Utility.RoundDown(D["S31000_T_1_1_22"].C - D["S31000_T_1_1_19"].C - D["S31000_T_1_1_23"].C - D["S31000_T_1_1_24"].C, 2) : 0;
             // For types 1 and 2, line 26 nets both tax parts directly, and only type 2 clamps the
             // result at zero. For other types, line 26 is the sum of lines 14 and 25, and only

@@ -113,7 +113,7 @@ namespace Hand.Fendevio.Shohi35
             // at most one of them is non-zero.
             D["S33000_T_1_1_11"].C = Hand.Fendevio.Lambda.Utility.NegativeToZero(D["S33000_T_1_1_9"].C - D["S33000_T_1_1_10"].C);
             D["S33000_T_1_1_12"].C = Hand.Fendevio.Lambda.Utility.NegativeToZero(D["S33000_T_1_1_10"].C - D["S33000_T_1_1_9"].C);
-            D["S33000_T_1_1_13"].C = 0;
+            if (D["X_SHINKOKUKBNkubunCD"].C != 3 && D["X_SHINKOKUKBNkubunCD"].C != 4) D["S33000_T_1_1_13"].C = 0;
 
             // This branch tests .C while the attribute block above tests .I on the same field.
             // Line 14 is filled only for filing kinds 3 and 4; otherwise it is zero.
@@ -209,7 +209,7 @@ namespace Hand.Fendevio.Shohi35
             D["S33000_T_1_1_22"].C = Hand.Fendevio.Lambda.Utility.NegativeToZero(D["S33000_T_1_1_20"].C - D["S33000_T_1_1_21"].C);
 
             D["S33000_T_1_1_23"].C = Hand.Fendevio.Lambda.Utility.NegativeToZero(D["S33000_T_1_1_21"].C - D["S33000_T_1_1_20"].C);
-            D["S33000_T_1_1_24"].C = 0;
+            if (D["X_SHINKOKUKBNkubunCD"].C != 3 && D["X_SHINKOKUKBNkubunCD"].C != 4) D["S33000_T_1_1_24"].C = 0;
             if (D["X_SHINKOKUKBNkubunCD"].C == 3 || D["X_SHINKOKUKBNkubunCD"].C == 4)
             {
                 D["S33000_T_1_1_25"].C = Hand.Fendevio.Lambda.Utility.RoundDown(D["S33000_T_1_1_22"].C - D["S33000_T_1_1_19"].C - D["S33000_T_1_1_23"].C - D["S33000_T_1_1_24"].C, 2);

@@ -85,6 +85,20 @@ namespace Shohi35.Tests
             return dm;
         }
 
+        /// <summary>簡易課税: 計算表の売上げを第五種(標準税率)と第二種(軽減税率)に分ける</summary>
+        internal static DataManager SimplifiedReturn()
+        {
+            DataManager dm = Kihon(1);
+            dm.InvokeEvent = false;
+            dm["M31000_T_1_6_1"].C = 11000000m;
+            dm["M31000_T_1_4_1"].C = 1080000m;
+            dm["M03001_T_2_1_25"].C = 11000000m; // 第五種 標準税率
+            dm["M03001_T_2_1_9"].C = 1080000m;   // 第二種 軽減税率
+            dm.InvokeEvent = true;
+            CalcAll(dm);
+            return dm;
+        }
+
         [Fact]
         public void GeneralTaxationReturnFromCalculationTables()
         {
@@ -108,14 +122,7 @@ namespace Shohi35.Tests
         [Fact]
         public void SimplifiedTaxationReturnUsesDeemedPurchaseRates()
         {
-            DataManager dm = Kihon(1);
-            dm.InvokeEvent = false;
-            dm["M31000_T_1_6_1"].C = 11000000m;
-            dm["M31000_T_1_4_1"].C = 1080000m;
-            dm["M03001_T_2_1_25"].C = 11000000m; // 第五種 標準税率
-            dm["M03001_T_2_1_9"].C = 1080000m;   // 第二種 軽減税率
-            dm.InvokeEvent = true;
-            CalcAll(dm);
+            DataManager dm = SimplifiedReturn();
             Assert.Equal(1, dm["S32000_T_2_1_1"].I);
             Assert.Equal(10000000m, dm["S33000_T_4_1_5"].C);
             Assert.Equal(842400m, dm["S33000_T_1_1_2"].C);

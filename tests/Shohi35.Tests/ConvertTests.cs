@@ -95,11 +95,11 @@ namespace Shohi35.Tests
 
         /// <summary>確定(0)は修正確定(区分 3)、中間(1)は修正中間(区分 4)になる</summary>
         [Theory]
-        [InlineData("0", "2", 3)]
-        [InlineData("1", "3", 4)]
-        public void SyuseiMakesTheAmendedReturn(string kind_, string amendedKind_, int code_)
+        [InlineData("0", "2", 3, "S31000", 100000)]
+        [InlineData("1", "3", 4, "S33000", 50000)]
+        public void SyuseiMakesTheAmendedReturn(string kind_, string amendedKind_, int code_, string sheet_, int due_)
         {
-            DataManager dm = CalculationTests.GeneralReturn();
+            DataManager dm = sheet_ == "S31000" ? CalculationTests.GeneralReturn() : CalculationTests.SimplifiedReturn();
             dm["K01000_T_1_1_14"].SS = kind_;
             dm["X_TEISYUTSUDAYyy"].SS = "6";
             ConvertMain.Syusei(dm);
@@ -110,6 +110,19 @@ namespace Shohi35.Tests
             // 既に納付した税額の欄へ、差引税額から中間納付税額を引いた額
             Assert.Equal(dm["S31000_T_1_1_11"].C - dm["S31000_T_1_1_12"].C - dm["S31000_T_1_1_8"].C, dm["S31000_T_1_1_13"].C);
             Assert.Equal(FieldAttribute.CheckBox, dm["S31000_T_1_1_13"].A);
+            decimal paid = dm[sheet_ + "_T_1_1_13"].C, paidLocal = dm[sheet_ + "_T_1_1_24"].C;
+            Assert.True(paid > 0 && paidLocal > 0);
+            // 開くときと同じ全体計算でも既確定税額は残り、差引納付税額は 0
+            CalculationTests.CalcAll(dm);
+            Assert.Equal(paid, dm[sheet_ + "_T_1_1_13"].C);
+            Assert.Equal(paidLocal, dm[sheet_ + "_T_1_1_24"].C);
+            Assert.Equal(0m, dm[sheet_ + "_T_1_1_26"].C);
+            // 標準税率の売上げを 12,100,000 に直すと、納付するのは増えた税額だけ(簡易は第五種のみなし仕入率 50%)
+            dm["M31000_T_1_6_1"].C = 12100000m;
+            dm["M03001_T_2_1_25"].C = 12100000m;
+            CalculationTests.CalcAll(dm);
+            Assert.Equal(dm[sheet_ + "_T_1_1_11"].C - paid, dm[sheet_ + "_T_1_1_14"].C);
+            Assert.Equal(due_, dm[sheet_ + "_T_1_1_26"].C);
         }
     }
 }
