@@ -8,6 +8,7 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Shohi35;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static Shohi35.Tests.MainWindowTests;
 
 namespace Shohi35.Tests
 {
@@ -54,29 +55,6 @@ namespace Shohi35.Tests
         private static void Click(Form form, string name)
         {
             ((Button)form.Controls.Find(name, true)[0]).PerformClick();
-        }
-
-        /// <summary>action_ の間に出る画面を順に answers_ で扱う(メッセージはボタンのIDを押す)。出たメッセージの本文を返す</summary>
-        private static List<string> Modal(Action action_, params object[] answers_)
-        {
-            List<string> shown = new List<string>();
-            Queue<object> queue = new Queue<object>(answers_);
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                    if (form == null || queue.Count == 0) return;
-                    object answer = queue.Dequeue();
-                    if (answer is Action<Form>) { ((Action<Form>)answer)(form); return; }
-                    shown.Add(form.Controls.Find("MessageMain", true)[0].Text);
-                    Click(form, (string)answer);
-                };
-                timer.Start();
-                action_();
-            }
-            Assert.Empty(queue);
-            return shown;
         }
 
         private static FormBackup Backup(DataManager dm, bool isBackup, string from, string to, out List<string> asked, params string[] answers)

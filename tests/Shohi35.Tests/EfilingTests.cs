@@ -9,6 +9,7 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.SchemaCheck;
 using Hand.Fendevio.Shohi35;
 using Xunit;
+using static Shohi35.Tests.MainWindowTests;
 
 namespace Shohi35.Tests
 {
@@ -34,30 +35,6 @@ namespace Shohi35.Tests
                 if (m != null) return m.Invoke(obj, args);
             }
             throw new MissingMethodException(name);
-        }
-
-        /// <summary>action_ の間に出るモーダルの画面を順に answers_(ボタンの名前か Action&lt;Form&gt;)で閉じる。メッセージの本文を返す</summary>
-        internal static List<string> Modal(Action action_, params object[] answers_)
-        {
-            List<string> shown = new List<string>();
-            Queue<object> queue = new Queue<object>(answers_);
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                    if (form == null || queue.Count == 0) return;
-                    object answer = queue.Dequeue();
-                    Control[] main = form.Controls.Find("MessageMain", true);
-                    if (main.Length > 0) shown.Add(main[0].Text);
-                    if (answer is Action<Form>) ((Action<Form>)answer)(form);
-                    else ((Button)form.Controls.Find((string)answer, true)[0]).PerformClick();
-                };
-                timer.Start();
-                action_();
-            }
-            Assert.Empty(queue);
-            return shown;
         }
 
         /// <summary>メイン画面で新しい申告(法人・一般)を作り、電子申告に要る項目を入れる</summary>

@@ -8,6 +8,7 @@ using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Shohi35;
 using Xunit;
+using static Shohi35.Tests.MainWindowTests;
 using static Shohi35.Tests.EfilingTests;
 
 namespace Shohi35.Tests
