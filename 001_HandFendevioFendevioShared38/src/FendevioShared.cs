@@ -3137,9 +3137,9 @@ namespace Hand.Fendevio.FendevioShared38
                 dataColumn.DataType.Equals(typeof(Int32)) ||
                 dataColumn.DataType.Equals(typeof(Int64)))
             {
-              // Boxed integers are compared with Equals against an Int32 zero. Each 'C' column
+              // Boxed integers are compared with Equals against a zero of the column's own type. Each 'C' column
               // decides on its own, and the method returns as soon as one column reports data.
-              Exists = (!rows[i - 1][dataColumn.ColumnName].Equals(0));
+              Exists = (!rows[i - 1][dataColumn.ColumnName].Equals(Convert.ChangeType(0, dataColumn.DataType)));
             }
             else if (dataColumn.DataType.Equals(typeof(Decimal)))
             {
@@ -3193,7 +3193,7 @@ namespace Hand.Fendevio.FendevioShared38
                 dataColumn.DataType.Equals(typeof(Int32)) ||
                 dataColumn.DataType.Equals(typeof(Int64)))
             {
-              Exists = (!rows[i - 1][dataColumn.ColumnName].Equals(0));
+              Exists = (!rows[i - 1][dataColumn.ColumnName].Equals(Convert.ChangeType(0, dataColumn.DataType)));
             }
             else if (dataColumn.DataType.Equals(typeof(Decimal)))
             {
@@ -3330,9 +3330,9 @@ namespace Hand.Fendevio.FendevioShared38
               dataColumn.DataType.Equals(typeof(Int32)) ||
               dataColumn.DataType.Equals(typeof(Int64)))
           {
-            // Unboxing requires the stored value to be exactly an Int32. The Int16 and Int64
-            // columns grouped in this branch are unboxed with the same cast.
-            if ((int)Data_[dataColumn.ColumnName] != 0)
+            // The stored value is widened to Int64, so the Int16, Int32 and Int64 columns grouped
+            // in this branch are all read the same way.
+            if (Convert.ToInt64(Data_[dataColumn.ColumnName]) != 0)
             {
               return false;
             }
@@ -3373,7 +3373,7 @@ namespace Hand.Fendevio.FendevioShared38
               dataColumn.DataType.Equals(typeof(Int32)) ||
               dataColumn.DataType.Equals(typeof(Int64)))
           {
-            if ((int)Data_[dataColumn.ColumnName] != 0)
+            if (Convert.ToInt64(Data_[dataColumn.ColumnName]) != 0)
             {
               return false;
             }
