@@ -76,13 +76,16 @@ namespace Hand.Fendevio.Lambda
                     settingDic.Add(col.Key, null);
                 }
                 // A setting is kept only if it has a position or a default sort. An item whose key
-                // is not in the grid throws on the indexer and is skipped by the empty catch. The
+                // is not in the grid is skipped before anything is stored for it. The
                 // same happens to a second item with an already used VisiblePosition, but that
                 // item's setting has already been stored by then.
                 foreach (ColumnSetting item in Items)
                 {
                     try
                     {
+                        if (!settingDic.ContainsKey(item.Key))
+                            continue;
+
                         if (item.VisiblePosition >= 0 ||
                             item.DefaultSort != SortIndicator.None)
                         {
@@ -193,7 +196,7 @@ namespace Hand.Fendevio.Lambda
                 {
                     // Sorts are applied last, in Items order, after all columns are configured.
                     // Items whose VisiblePosition is below 0 still get their sort indicator here.
-                    if (item.DefaultSort != SortIndicator.None)
+                    if (item.DefaultSort != SortIndicator.None && settingDic.ContainsKey(item.Key))
                     {
                         grid.DisplayLayout.Bands[0].Columns[item.Key].SortIndicator = item.DefaultSort;
                     }
