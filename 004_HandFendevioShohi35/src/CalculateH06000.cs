@@ -76,8 +76,8 @@ namespace Hand.Fendevio.Shohi35
                     SetValue(Row, "C19", Convert.ToDecimal(Row[ "C16"]) == 0 ? 0 : Utility.RoundDown(D[ "H06000_T_3_1_3"].C * Convert.ToDecimal(Row[ "C15"])/ Convert.ToDecimal(Row[ "C16"]), 2));
                     SetValue(Row, "C20", Convert.ToDecimal(Row[ "C18"]) + Convert.ToDecimal(Row[ "C19"]));
                     SetValue(Row, "C23", Convert.ToDecimal(Row[ "C21"]) + Convert.ToDecimal(Row[ "C22"]));
-                    SetValue(Row, "C25", "");
-                    SetValue(Row, "C26", "");
+                    SetValue(Row, "C25", Convert.ToString(Row[ "C25"]));
+                    SetValue(Row, "C26", Convert.ToString(Row[ "C26"]));
                     // Text not listed here leaves C27 unchanged.
                     switch (Convert.ToString(Row[ "C26"]))
                     {
@@ -88,8 +88,8 @@ namespace Hand.Fendevio.Shohi35
                         case "農協":   SetValue(Row, "C27", 4);break;
                         case "漁協":   SetValue(Row, "C27", 5);break;
                     }
-                    SetValue(Row, "C28", "");
-                    SetValue(Row, "C29", "");
+                    SetValue(Row, "C28", Convert.ToString(Row[ "C28"]));
+                    SetValue(Row, "C29", Convert.ToString(Row[ "C29"]));
                     switch (Convert.ToString(Row[ "C29"]))
                     {
                         case "":       SetValue(Row, "C30", 0);break;
@@ -101,7 +101,7 @@ namespace Hand.Fendevio.Shohi35
                         case "支所":   SetValue(Row, "C30", 4);break;
                         case "出張所":  SetValue(Row, "C30", 5);break;
                     }
-                    SetValue(Row, "C31", "");
+                    SetValue(Row, "C31", Convert.ToString(Row[ "C31"]));
                     switch (Convert.ToString(Row[ "C31"]))
                     {
                         case "":       SetValue(Row, "C32", 0);break;
@@ -114,10 +114,10 @@ namespace Hand.Fendevio.Shohi35
                         // "その他" maps to 9, not 7.
                         case "その他": SetValue(Row, "C32", 9);break;
                     }
-                    SetValue(Row, "C33", "");
-                    SetValue(Row, "C34", "");
-                    SetValue(Row, "C35", "");
-                    SetValue(Row, "C36", "");
+                    SetValue(Row, "C33", Convert.ToString(Row[ "C33"]));
+                    SetValue(Row, "C34", Convert.ToString(Row[ "C34"]));
+                    SetValue(Row, "C35", Convert.ToString(Row[ "C35"]));
+                    SetValue(Row, "C36", Convert.ToString(Row[ "C36"]));
                     Row.EndEdit();
                 }
             }
