@@ -40,10 +40,12 @@ namespace Hand.Fendevio.Shohi35
 
             D[ "H66666_T_1_3_2"].C = D[ "H66666_T_1_1_2"].C + D[ "H66666_T_1_2_2"].C;
 
-            // For example, 10000 × 0.0624 = 624.
-            D[ "H66666_T_1_1_3"].C = Utility.RoundDown(D[ "H66666_T_1_1_2"].C * 0.0624M, 0);
+            // An amount typed over the computed one on line 3 is kept. For example, 10000 × 0.0624 = 624.
+            if (D[ "H66666_T_1_1_3"].A != FieldAttribute.OutputMode)
+                D[ "H66666_T_1_1_3"].C = Utility.RoundDown(D[ "H66666_T_1_1_2"].C * 0.0624M, 0);
 
-            D[ "H66666_T_1_2_3"].C = Utility.RoundDown(D[ "H66666_T_1_2_2"].C * 0.078M, 0);
+            if (D[ "H66666_T_1_2_3"].A != FieldAttribute.OutputMode)
+                D[ "H66666_T_1_2_3"].C = Utility.RoundDown(D[ "H66666_T_1_2_2"].C * 0.078M, 0);
 
             D[ "H66666_T_1_3_3"].C = D[ "H66666_T_1_1_3"].C + D[ "H66666_T_1_2_3"].C;
 
