@@ -365,9 +365,10 @@ namespace Hand.Fendevio.Shohi35
 				D["M02001_T_4_1_3"].A = FieldAttribute.UNPROTECTED;
 			}
 			
-			// These input cells are set to zero on every run before anything reads them. The
-			// totals and rates below therefore start from zero for these rows, whatever was
-			// entered.
+			// These input cells are set to zero while they are hidden, before anything reads them.
+			// The totals and rates below therefore start from zero for hidden rows.
+			if(D["K01000_T_1_1_27"].I == 1)
+			{
 			D["M02001_T_2_1_1"].C = 0;
 			D["M02001_T_2_2_1"].C = 0;
 			D["M02001_T_2_3_1"].C = 0;
@@ -407,17 +408,27 @@ namespace Hand.Fendevio.Shohi35
 			D["M02001_T_6_1_3"].C = 0;
 			D["M02001_T_6_2_3"].C = 0;
 			D["M02001_T_6_3_3"].C = 0;
+			}
 			
+			if(D["M02001_T_5_1_1"].A == FieldAttribute.TRANSPARENCY)
+			{
 			D["M02001_T_5_1_1"].C = 0;
 			D["M02001_T_5_2_1"].C = 0;
 			D["M02001_T_5_3_1"].C = 0;
+			}
 			
+			if(D["M02001_T_5_1_2"].A == FieldAttribute.TRANSPARENCY)
+			{
 			D["M02001_T_5_1_2"].C = 0;
 			D["M02001_T_5_2_2"].C = 0;
 			D["M02001_T_5_3_2"].C = 0;
+			}
 			
+			if(D["M02001_T_4_1_2"].A == FieldAttribute.TRANSPARENCY)
+			{
 			D["M02001_T_4_1_2"].C = 0;
 			D["M02001_T_4_1_3"].C = 0;
+			}
 			
 			// The column 4 totals for rows 1 to 5 must exist before the ternaries below read them
 			// when the flag is set. Moving these lines after the rate rows would make those totals
