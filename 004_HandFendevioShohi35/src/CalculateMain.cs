@@ -26,8 +26,8 @@ namespace Hand.Fendevio.Shohi35
 
         /// <summary>
         /// calculateOrder is the active sequence, rebuilt from the three source lists by
-        /// SetCalculationOrder; the source lists are filled by the constructor, so constructing
-        /// twice appends every processor a second time.
+        /// SetCalculationOrder; the source lists are cleared and refilled by the constructor, so
+        /// each construction replaces the processors of the previous one.
         /// </summary>
         static private System.Collections.Generic.List<ICalculate> calculateOrder = new System.Collections.Generic.List<ICalculate>();
         static private System.Collections.Generic.List<ICalculate> calculateOrderKakutei = new System.Collections.Generic.List<ICalculate>();
@@ -88,6 +88,9 @@ namespace Hand.Fendevio.Shohi35
             {
                 //通常計算
                 //------------------------------------------------------
+                calculateOrderKakutei.Clear();
+                calculateOrderYotei.Clear();
+                calculateOrderCommon.Clear();
                 //確定の申告書のみの処理
                 calculateOrderKakutei.Add(new CalculateK01000());
 

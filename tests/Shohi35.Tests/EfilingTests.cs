@@ -40,14 +40,9 @@ namespace Shohi35.Tests
         /// <summary>メイン画面で新しい申告(法人・一般)を作り、電子申告に要る項目を入れる</summary>
         internal static FormMain Main(out DataManager dm)
         {
-            // CalculateMain の計算の順(静的な表)は作るたびに足されるので、共有の計算の分だけに戻す
             CalculationTests.NewData();
-            var orders = new[] { "calculateOrderKakutei", "calculateOrderYotei", "calculateOrderCommon" }
-                .Select(n => (System.Collections.IList)typeof(CalculateMain).GetField(n, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
-                .Select(l => new { List = l, Count = l.Count }).ToList();
             FormMain f = new FormMain();
             f.Show();
-            foreach (var o in orders) while (o.List.Count > o.Count) o.List.RemoveAt(o.List.Count - 1);
             Call(f, "DataNewProc");
             dm = (DataManager)Get(f, "_dataManager");
             Fill(dm, "X_NOZEISHAADR", "東京都千代田区", "X_ZEIMUSHOzeimushoNM", "麹町", "K01000_T_1_1_9", "株式会社東西商事", "K01000_T_1_1_12", "東西太郎",

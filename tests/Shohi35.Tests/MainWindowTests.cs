@@ -23,9 +23,6 @@ namespace Shohi35.Tests
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "mainwin" + Guid.NewGuid().ToString("N"));
         private readonly List<Form> forms = new List<Form>();
-        // 計算順(CalculateMain の static な表)は FormMain ごとに足されるので、ほかのテストのために元の長さに戻す
-        private readonly Dictionary<System.Collections.IList, int> orders = typeof(CalculateMain).GetFields(BindingFlags.Static | BindingFlags.NonPublic)
-            .Where(x => x.FieldType == typeof(List<ICalculate>)).Select(x => (System.Collections.IList)x.GetValue(null)).ToDictionary(l => l, l => l.Count);
 
         public MainWindowTests()
         {
@@ -37,7 +34,6 @@ namespace Shohi35.Tests
         public void Dispose()
         {
             foreach (Form f in forms) f.Dispose();
-            foreach (var order in orders) while (order.Key.Count > order.Value) order.Key.RemoveAt(order.Value);
             Restart();
             Directory.Delete(dir, true);
         }
