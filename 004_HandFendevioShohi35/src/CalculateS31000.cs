@@ -174,8 +174,8 @@ namespace Hand.Fendevio.Shohi35
                 D["S31000_T_6_1_10"].A = FieldAttribute.主入力;
             }
 
-            D["S31000_T_6_1_2"].S = "";
-            D["S31000_T_6_1_3"].S = "";
+            D["S31000_T_6_1_2"].S = D["S31000_T_6_1_2"].S ?? "";
+            D["S31000_T_6_1_3"].S = D["S31000_T_6_1_3"].S ?? "";
             switch (D["S31000_T_6_1_3"].S)
             {
                 case "": D["S31000_T_6_1_4"].S = "0"; break;
@@ -185,8 +185,8 @@ namespace Hand.Fendevio.Shohi35
                 case "農協": D["S31000_T_6_1_4"].S = "4"; break;
                 case "漁協": D["S31000_T_6_1_4"].S = "5"; break;
             }
-            D["S31000_T_6_1_5"].S = "";
-            D["S31000_T_6_1_6"].S = "";
+            D["S31000_T_6_1_5"].S = D["S31000_T_6_1_5"].S ?? "";
+            D["S31000_T_6_1_6"].S = D["S31000_T_6_1_6"].S ?? "";
             switch (D["S31000_T_6_1_6"].S)
             {
                 case "": D["S31000_T_6_1_7"].S = "0"; break;
@@ -198,7 +198,7 @@ namespace Hand.Fendevio.Shohi35
                 case "上記以外": D["S31000_T_6_1_7"].S = "9"; break;
             }
 
-            D["S31000_T_6_1_8"].S = "";
+            D["S31000_T_6_1_8"].S = D["S31000_T_6_1_8"].S ?? "";
             switch (D["S31000_T_6_1_8"].S)
             {
                 case "": D["S31000_T_6_1_9"].S = "0"; break;
@@ -210,10 +210,10 @@ namespace Hand.Fendevio.Shohi35
                 case "貯蓄": D["S31000_T_6_1_9"].S = "6"; break;
                 case "その他": D["S31000_T_6_1_9"].S = "9"; break;
             }
-            D["S31000_T_6_1_10"].S = "";
-            D["S31000_T_6_1_11"].S = "";
-            D["S31000_T_6_1_12"].S = "";
-            D["S31000_T_6_1_13"].S = "";
+            D["S31000_T_6_1_10"].S = D["S31000_T_6_1_10"].S ?? "";
+            D["S31000_T_6_1_11"].S = D["S31000_T_6_1_11"].S ?? "";
+            D["S31000_T_6_1_12"].S = D["S31000_T_6_1_12"].S ?? "";
+            D["S31000_T_6_1_13"].S = D["S31000_T_6_1_13"].S ?? "";
             // Sets this flag to "非" whenever K01000_T_1_1_31 is zero; otherwise a zero
             // K01000_T_1_1_35 gives "否", which also avoids the division. For example, with
             // S31000_T_1_1_9 at 600000 and K01000_T_1_1_35 at 12, the quotient 50000 times 6 is
