@@ -336,10 +336,10 @@ namespace Hand.Fendevio.Shohi35
                 D["S33000_T_6_1_10"].A = Hand.Fendevio.Lambda.FieldAttribute.UnEditable;
             }
 
-            // The bank, branch and account text fields are emptied before they are looked up. So
-            // each switch always takes its "" case, and the code fields become "0".
-            D["S33000_T_6_1_2"].S = "";
-            D["S33000_T_6_1_3"].S = "";
+            // The bank, branch and account text fields are emptied only while they are locked,
+            // before they are looked up. An empty field gives the code "0".
+            if (D["S33000_T_6_1_2"].A == Hand.Fendevio.Lambda.FieldAttribute.UnEditable) D["S33000_T_6_1_2"].S = "";
+            if (D["S33000_T_6_1_3"].A == Hand.Fendevio.Lambda.FieldAttribute.UnEditable) D["S33000_T_6_1_3"].S = "";
             switch (D["S33000_T_6_1_3"].S)
             {
                 case "":
@@ -361,8 +361,8 @@ namespace Hand.Fendevio.Shohi35
                     D["S33000_T_6_1_4"].S = "5";
                     break;
             }
-            D["S33000_T_6_1_5"].S = "";
-            D["S33000_T_6_1_6"].S = "";
+            if (D["S33000_T_6_1_5"].A == Hand.Fendevio.Lambda.FieldAttribute.UnEditable) D["S33000_T_6_1_5"].S = "";
+            if (D["S33000_T_6_1_6"].A == Hand.Fendevio.Lambda.FieldAttribute.UnEditable) D["S33000_T_6_1_6"].S = "";
             switch (D["S33000_T_6_1_6"].S)
             {
                 case "":
@@ -387,7 +387,7 @@ namespace Hand.Fendevio.Shohi35
                     D["S33000_T_6_1_7"].S = "9";
                     break;
             }
-            D["S33000_T_6_1_8"].S = "";
+            if (D["S33000_T_6_1_8"].A == Hand.Fendevio.Lambda.FieldAttribute.UnEditable) D["S33000_T_6_1_8"].S = "";
             switch (D["S33000_T_6_1_8"].S)
             {
                 case "":
@@ -415,10 +415,10 @@ namespace Hand.Fendevio.Shohi35
                     D["S33000_T_6_1_9"].S = "9";
                     break;
             }
-            D["S33000_T_6_1_10"].S = "";
-            D["S33000_T_6_1_11"].S = "";
-            D["S33000_T_6_1_12"].S = "";
-            D["S33000_T_6_1_13"].S = "";
+            if (D["S33000_T_6_1_10"].A == Hand.Fendevio.Lambda.FieldAttribute.UnEditable) D["S33000_T_6_1_10"].S = "";
+            if (D["S33000_T_6_1_11"].A == Hand.Fendevio.Lambda.FieldAttribute.UnEditable) D["S33000_T_6_1_11"].S = "";
+            if (D["S33000_T_6_1_12"].A == Hand.Fendevio.Lambda.FieldAttribute.UnEditable) D["S33000_T_6_1_12"].S = "";
+            if (D["S33000_T_6_1_13"].A == Hand.Fendevio.Lambda.FieldAttribute.UnEditable) D["S33000_T_6_1_13"].S = "";
 
             // The follow-up flag K01000_T_1_2_36 is reset only when K01000_T_1_1_31 is non-zero
             // and K01000_T_1_1_26 is non-zero. Otherwise its previous text stays.
