@@ -36,10 +36,12 @@ namespace Hand.Fendevio.Shohi35
 				D["SITRAN_T_1_4_1"].A = FieldAttribute.ReadOnly;
 				D["SITRAN_T_1_4_2"].A = FieldAttribute.ReadOnly;
 			}
-			// Both payment fields are always reset to zero here, whatever their lock state, so
-			// anything typed into them is cleared on each run.
-			D["SITRAN_T_1_4_1"].C = 0;
-			D["SITRAN_T_1_4_2"].C = 0;
+			// Both payment fields are reset to zero unless they were left open for input above.
+			if (D["X_SHINKOKUKBNkubunCD"].C != 1 || D["K01000_T_1_1_31"].C == 0)
+			{
+				D["SITRAN_T_1_4_1"].C = 0;
+				D["SITRAN_T_1_4_2"].C = 0;
+			}
 
 			// Labels are set only for types 1 and 3; any other type keeps the previous label text.
 			if(D["X_SHINKOKUKBNkubunCD"].C == 1)
