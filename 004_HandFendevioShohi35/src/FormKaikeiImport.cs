@@ -258,7 +258,7 @@ namespace Hand.Fendevio.Shohi35
             // This check runs before any field is written, so a rejected file leaves the return
             // data unchanged. The limit is strict: 50,000,000 yen passes and 50,000,001 yen is
             // rejected. The cancel exception ends the import after the message is shown.
-            if ( keyValuePair[ "K01000_T_1_1_26" ] == "1" && _dataManager[ "K01000_T_1_1_25" ].C > 50000000m )
+            if ( keyValuePair.ContainsKey( "K01000_T_1_1_26" ) && keyValuePair[ "K01000_T_1_1_26" ] == "1" && _dataManager[ "K01000_T_1_1_25" ].C > 50000000m )
             {
                 // 基準期間の課税売上高が5,000万円を超えているため、簡易課税のデータは読み込めません。
                 _formMain.messageManagerKobetu.MessageShow( "SHOHI024" );
