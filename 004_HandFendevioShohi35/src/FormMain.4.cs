@@ -335,6 +335,7 @@ namespace Hand.Fendevio.Shohi35 {
                 // The print mode builds nothing on the creation screen and returns false, because
                 // IsOnlyOnline is still unset.
                 if (MenuType == menuType.FrmSakusei) {
+                    _dataManager.InvokeEvent = true;
                     return IsOnlyOnline;
                 }
 
@@ -351,6 +352,7 @@ namespace Hand.Fendevio.Shohi35 {
                         // cloud ID.
                         if (_dataManager["K01000_T_1_1_12"].S == ""
                             && _dataManager["K01000_T_1_1_47"].S == "") {
+                            _dataManager.InvokeEvent = true;
                             return IsOnlyOnline;
                         }
 
