@@ -359,7 +359,7 @@ namespace Hand.Fendevio.Shohi35
                         else
                         {
                             // マイナス記号分の１文字で調整する
-                            outrec_.Text[0] = outrec_.Text[0].Substring(outrec_.Text[0].Length - 1);
+                            outrec_.Text[0] = outrec_.Text[0].Substring(Math.Min(1, outrec_.Text[0].Length));
                         }
                         break;
 
