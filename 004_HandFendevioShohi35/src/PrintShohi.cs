@@ -196,6 +196,7 @@ namespace Hand.Fendevio.Shohi35
                 case "S32000":
                 case "S32001":
                 case "S32002":
+                case "S32003":
                     ReID(iD, ref iD, dm_);
                     dialog_.ID = iD;
                     break;
