@@ -128,10 +128,10 @@ namespace Hand.Fendevio.Shohi35
                     }
                     else
                     {
-                        // A field that fits in bytes but has MaxLine or more lines is also
+                        // A field that fits in bytes but has more than MaxLine lines is also
                         // trimmed. It is not listed in the message, so it is trimmed without
                         // asking.
-                        if (value.Split('\n').Length >= field.MaxLine)
+                        if (value.Split('\n').Length > field.MaxLine)
                         {
                             // 改行が行数以上
                             field.IsSizeOver = true;
