@@ -276,7 +276,6 @@ namespace Hand.Fendevio.Shohi35
 					base.FormMDIBase_MovingCell(e_);
 				}
 			}
-			base.FormMDIBase_MovingCell(e_);
 		}
 
 		private void Table_M02001_KeyDown(object sender, KeyEventArgs e)
