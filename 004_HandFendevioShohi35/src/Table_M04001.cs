@@ -183,7 +183,7 @@ namespace Hand.Fendevio.Shohi35
                     // state.
                     if (this.D.IsReadOnly)
                     {
-                        return;
+                        break;
                     }
 
                     //入力がされている項目はチェック。チェックに一度でも引っかかっていたらスルー
