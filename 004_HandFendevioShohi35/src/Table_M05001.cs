@@ -146,7 +146,7 @@ namespace Hand.Fendevio.Shohi35
 				case "M05001_T_6_11_5":
 					{
 						// Read-only data skips the registration-number checks.
-						if (this.D.IsReadOnly) return;
+						if (this.D.IsReadOnly) break;
 
 						// Only the first faulty field is recorded. While one is pending, further
 						// values are not checked. Empty values are never checked.
