@@ -103,7 +103,7 @@ namespace Hand.Fendevio.Shohi35
 				case 68:
 					// 登録番号
 					if (D.IsReadOnly)
-						return;
+						break;
 					// While the error flag is set, no check runs, so one bad entry shows one
 					// message until EnterCell clears the flag.
 					if (!string.IsNullOrEmpty(e.Value) && !_TourokuNoErrField)
