@@ -132,6 +132,27 @@ namespace Shohi35.Tests
             Assert.Equal(113400m, dm["S33000_T_1_1_20"].C);
         }
 
+        /// <summary>入力できる項目に入れた値は計算し直しても残る(還付先の金融機関、納付済みの額、付表の入力、2割特例の手入力)</summary>
+        [Fact]
+        public void EnteredFiguresSurviveRecalculation()
+        {
+            DataManager dm = GeneralReturn();
+            dm.InvokeEvent = false;
+            dm["S31000_T_6_1_2"].S = "東西";
+            dm["S31000_T_6_1_3"].S = "銀行";
+            dm["SITRAN_T_1_4_1"].C = 100000m;
+            dm["K01000_T_1_1_27"].S = "0";
+            dm["M02001_T_2_1_1"].C = 500000m;
+            dm["H66666_T_1_1_3"].C = 1234m;
+            dm["H66666_T_1_1_3"].A = FieldAttribute.Modified; // 画面で計算値を書き換えたとき
+            CalcAll(dm);
+            Assert.Equal("東西", dm["S31000_T_6_1_2"].S);
+            Assert.Equal("1", dm["S31000_T_6_1_4"].S);
+            Assert.Equal(100000m, dm["SITRAN_T_1_4_1"].C);
+            Assert.Equal(500000m, dm["M02001_T_2_1_1"].C);
+            Assert.Equal(1234m, dm["H66666_T_1_1_3"].C);
+        }
+
         [Fact]
         public void EmptyAmountsReadAsZeroAndStayEmpty()
         {

@@ -54,13 +54,16 @@ namespace Shohi35.Tests
             }
         }
 
-        [Fact]
-        public void SimplifiedDataOverTheLimitIsNotRead()
+        /// <summary>基準期間の課税売上高が 5,000 万円を超えると簡易課税のデータは読まない。簡易課税の項目がないデータは読む</summary>
+        [Theory]
+        [InlineData("<K01000_T_1_1_26>1</K01000_T_1_1_26>", false)]
+        [InlineData("", true)]
+        public void SimplifiedDataOverTheLimitIsNotRead(string kani_, bool read_)
         {
             DataManager dm;
             string file = Path.Combine(env.dir, "kani.mkshohi");
             Directory.CreateDirectory(env.dir);
-            File.WriteAllText(file, File.ReadAllText(Path.Combine(KaikeiData, "kaikei20.mkshohi")).Replace("<K01000_T_1_1_26>0<", "<K01000_T_1_1_26>1<"));
+            File.WriteAllText(file, File.ReadAllText(Path.Combine(KaikeiData, "kaikei20.mkshohi")).Replace("<K01000_T_1_1_26>0</K01000_T_1_1_26>", kani_));
             using (FormMain f = Main(out dm))
             using (FormKaikeiImport form = Import(f, dm))
             {
@@ -70,10 +73,10 @@ namespace Shohi35.Tests
                 Fill(dm, "K01000_T_1_1_25", "50000001");
                 Assert.True(form.SelectFile(file));
                 bool read = true;
-                Modal(() => read = form.ImportExecute(), "SHOHIOK");
-                Assert.False(read);
+                Modal(() => read = form.ImportExecute(), read_ ? new object[0] : new object[] { "SHOHIOK" });
+                Assert.Equal(read_, read);
                 Assert.Equal(0, dm["K01000_T_1_1_26"].I);
-                Assert.Equal(0m, dm["M01001_T_2_2_5"].C);
+                Assert.Equal(read_ ? 1100000m : 0m, dm["M01001_T_2_2_5"].C);
             }
         }
 
