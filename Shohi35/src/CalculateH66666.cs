@@ -65,12 +65,12 @@ namespace Hand.Fendevio.Shohi35
 
             D[ "H66666_T_1_3_6"].C = Utility.NegativeToZero(D[ "H66666_T_1_3_3"].C + D[ "H66666_T_1_3_4"].C - D[ "H66666_T_1_3_5"].C);
 
-            D[ "H66666_T_1_1_7"].C = Utility.RoundDown(D[ "H66666_T_1_1_6"].C * (decimal)0.8M, 0);
+            D[ "H66666_T_1_1_7"].C = Utility.RoundDown(D[ "H66666_T_1_1_6"].C * 0.8M, 0);
 
-            D[ "H66666_T_1_2_7"].C = Utility.RoundDown(D[ "H66666_T_1_2_6"].C * (decimal)0.8M, 0);
+            D[ "H66666_T_1_2_7"].C = Utility.RoundDown(D[ "H66666_T_1_2_6"].C * 0.8M, 0);
 
             // Rows of 1 and 1 give 0 + 0 = 0, while 80% of 2 rounded down would be 1.
-            D[ "H66666_T_1_3_7"].C = D[ "H66666_T_1_1_6"].C + D[ "H66666_T_1_2_6"].C == D[ "H66666_T_1_3_6"].C ? D[ "H66666_T_1_1_7"].C + D[ "H66666_T_1_2_7"].C : Utility.RoundDown(D[ "H66666_T_1_3_6"].C * (decimal)0.8M, 0);
+            D[ "H66666_T_1_3_7"].C = D[ "H66666_T_1_1_6"].C + D[ "H66666_T_1_2_6"].C == D[ "H66666_T_1_3_6"].C ? D[ "H66666_T_1_1_7"].C + D[ "H66666_T_1_2_7"].C : Utility.RoundDown(D[ "H66666_T_1_3_6"].C * 0.8M, 0);
 
             D[ "H66666_T_1_3_8"].C = D[ "H66666_T_1_1_8"].C + D[ "H66666_T_1_2_8"].C;
         }
