@@ -511,10 +511,10 @@ namespace Hand.Fendevio.Shohi35
             {
                 bool isIppanKazei = Table_K01000.IsIppanKazei(this._dataManager);
                 bool isHojin = Table_K01000.IsHojin(this._dataManager);
-                int kaigaiNenkin = this._dataManager["K01000_T_1_1_26"].I;
-                int zeirishi = this._dataManager["K01000_T_1_1_27"].I;
-                int shotokuDeduction = this._dataManager["K01000_T_1_1_29"].I;
-                int soukan = this._dataManager["K01000_T_5_1_1"].I;
+                int _1_1_26 = this._dataManager["K01000_T_1_1_26"].I;
+                int _1_1_27 = this._dataManager["K01000_T_1_1_27"].I;
+                int _1_1_29 = this._dataManager["K01000_T_1_1_29"].I;
+                int _5_1_1 = this._dataManager["K01000_T_5_1_1"].I;
 
                 // When the declaration class is 27, none of the entries below are changed. The
                 // section then keeps whatever base.SetMenuList produced.
@@ -532,17 +532,17 @@ namespace Hand.Fendevio.Shohi35
                     base.SetMenuListSub(kubun_, ParentKey_, "M05001", !isHojin);
 
                     // 3xxxx
-                    base.SetMenuListSub(kubun_, ParentKey_, "M31000", shotokuDeduction == (int)YesNo.Yes);
-                    base.SetMenuListSub(kubun_, ParentKey_, "M32000", shotokuDeduction == (int)YesNo.Yes);
-                    base.SetMenuListSub(kubun_, ParentKey_, "M33000", shotokuDeduction == (int)YesNo.Yes);
-                    base.SetMenuListSub(kubun_, ParentKey_, "M34000", shotokuDeduction == (int)YesNo.Yes);
-                    base.SetMenuListSub(kubun_, ParentKey_, "M35000", shotokuDeduction == (int)YesNo.Yes);
+                    base.SetMenuListSub(kubun_, ParentKey_, "M31000", _1_1_29 == (int)YesNo.Yes);
+                    base.SetMenuListSub(kubun_, ParentKey_, "M32000", _1_1_29 == (int)YesNo.Yes);
+                    base.SetMenuListSub(kubun_, ParentKey_, "M33000", _1_1_29 == (int)YesNo.Yes);
+                    base.SetMenuListSub(kubun_, ParentKey_, "M34000", _1_1_29 == (int)YesNo.Yes);
+                    base.SetMenuListSub(kubun_, ParentKey_, "M35000", _1_1_29 == (int)YesNo.Yes);
 
                     // vsMenuList is filled by UtilityShohi.SetMenuList in the constructor. Each
                     // entry's visibility comes from the four K01000 values read above.
                     foreach (string list in this.vsMenuList)
                     {
-                        base.SetMenuListSub(kubun_, ParentKey_, list, Table_K01000.Show_MenuList(list, kaigaiNenkin, zeirishi, shotokuDeduction, soukan));
+                        base.SetMenuListSub(kubun_, ParentKey_, list, Table_K01000.Show_MenuList(list, _1_1_26, _1_1_27, _1_1_29, _5_1_1));
                     }
                 }
 
