@@ -24,9 +24,9 @@ namespace Hand.Fendevio.Shohi35
         {
             // When K01000_T_5_1_1 is 1, every sales figure and share on this sheet is forced to
             // zero, and the code fields of section 4_3 take the alternative branch.
-            bool _F_ApplyAggregateTaxationSystem = (D["K01000_T_5_1_1"].I == 1);
+            bool _F_NiwariTokurei = (D["K01000_T_5_1_1"].I == 1);
 
-            bool _F_22H_kubun_gens_one = (D["S32000_T_2_1_1"].I == 2);
+            bool _F_ReadsH66666 = (D["S32000_T_2_1_1"].I == 2);
             // Filing kinds 2 and 4 lock the two entry lines below. Any value already in them is
             // then cleared further down, because their attribute is no longer NearPending or
             // Pending.
@@ -69,7 +69,7 @@ namespace Hand.Fendevio.Shohi35
             // Two sources for lines 1 to 9. One is H66666 plus the S32000 amounts. The other
             // copies H04100 directly and splits its signed result line 4_10 into two non-negative
             // lines.
-            if (_F_22H_kubun_gens_one)
+            if (_F_ReadsH66666)
             {
                 D["S33000_T_1_1_1"].C = D["S32000_T_1_1_1"].C;
                 D["S33000_T_1_1_2"].C = D["S32000_T_1_1_11"].C;
@@ -130,9 +130,9 @@ namespace Hand.Fendevio.Shohi35
 
             // Line 15 is the sum of the business-type sales columns plus two further M03001
             // amounts, clamped at zero.
-            D["S33000_T_1_1_15"].C = _F_ApplyAggregateTaxationSystem ? 0M : Hand.Fendevio.Lambda.Utility.NegativeToZero(D["M03001_T_2_3_31"].C + D["M03001_T_2_3_32"].C + D["M03001_T_2_3_33"].C + D["M03001_T_2_3_34"].C + D["M03001_T_2_3_35"].C + D["M03001_T_3_1_1"].C + D["M03001_T_5_1_1"].C);
+            D["S33000_T_1_1_15"].C = _F_NiwariTokurei ? 0M : Hand.Fendevio.Lambda.Utility.NegativeToZero(D["M03001_T_2_3_31"].C + D["M03001_T_2_3_32"].C + D["M03001_T_2_3_33"].C + D["M03001_T_2_3_34"].C + D["M03001_T_2_3_35"].C + D["M03001_T_3_1_1"].C + D["M03001_T_5_1_1"].C);
             D["S33000_T_1_1_16"].C = D["K01000_T_1_1_25"].C;
-            if (_F_22H_kubun_gens_one)
+            if (_F_ReadsH66666)
             {
                 D["S33000_T_1_1_17"].C = D["S33000_T_1_1_8"].C;
             }
@@ -145,7 +145,7 @@ namespace Hand.Fendevio.Shohi35
                 D["S33000_T_1_1_17"].C = D["H04100_T_1_4_11"].C;
             }
 
-            if (_F_22H_kubun_gens_one)
+            if (_F_ReadsH66666)
             {
                 D["S33000_T_1_1_18"].C = D["S33000_T_1_1_9"].C;
             }
@@ -159,7 +159,7 @@ namespace Hand.Fendevio.Shohi35
             }
 
 
-            if (_F_22H_kubun_gens_one)
+            if (_F_ReadsH66666)
             {
                 // The rate factor is truncated to 11 decimal places before it is multiplied, and
                 // the product is truncated to whole yen. For example, 100,000 × 0.28205128205
@@ -176,7 +176,7 @@ namespace Hand.Fendevio.Shohi35
             }
 
 
-            if (_F_22H_kubun_gens_one)
+            if (_F_ReadsH66666)
             {
                 // Same factor, but the result is truncated to hundreds, matching the other payable
                 // lines.
@@ -241,7 +241,7 @@ namespace Hand.Fendevio.Shohi35
             for (int i = 1; i <= 6; i++)
             {
                 string key = "S33000_T_4_1_" + i;
-                if (_F_ApplyAggregateTaxationSystem)
+                if (_F_NiwariTokurei)
                 {
                     D[key].C = 0;
                 }
@@ -261,7 +261,7 @@ namespace Hand.Fendevio.Shohi35
             for (int i = 1; i <= 6; i++)
             {
                 string key = "S33000_T_4_2_" + i;
-                if (_F_ApplyAggregateTaxationSystem)
+                if (_F_NiwariTokurei)
                 {
                     D[key].C = 0;
                 }
@@ -281,7 +281,7 @@ namespace Hand.Fendevio.Shohi35
             // This is true only when H05100_T_1_4_5 is zero and lines 20 and 37 of that form
             // disagree. It selects code 1 instead of 2.
             bool _F_H05100_Differs = D["H05100_T_1_4_5"].C == 0 && D["H05100_T_1_4_20"].C != D["H05100_T_1_4_37"].C;
-            if (_F_ApplyAggregateTaxationSystem)
+            if (_F_NiwariTokurei)
             {
                 D["S33000_T_4_3_1"].A = Hand.Fendevio.Lambda.FieldAttribute.Hidden;
                 D["S33000_T_4_3_2"].A = Hand.Fendevio.Lambda.FieldAttribute.Hidden;
@@ -300,7 +300,7 @@ namespace Hand.Fendevio.Shohi35
                 D["S33000_T_4_3_3"].C = 2;
             }
 
-            if (_F_ApplyAggregateTaxationSystem)
+            if (_F_NiwariTokurei)
             {
                 D["S33000_T_4_3_4"].A = Hand.Fendevio.Lambda.FieldAttribute.UnEditable;
                 D["S33000_T_4_3_5"].I = 1;
