@@ -18,7 +18,7 @@ namespace Hand.Fendevio.Shohi35
 			// the summed income. When it is not 1, the total is the sum of the already truncated
 			// per-column amounts. The two can differ by a few yen, so keep both forms in step if
 			// either changes.
-			bool K0100065歳以上の者に係る課税総所得金額等については = D["K01000_T_5_1_3"].I == 1;
+			bool isWarimodoshi = D["K01000_T_5_1_3"].I == 1;
 
 			// When 1_1_27 on the main return is 1, every rate and income cell of blocks 2 and 6 is
 			// hidden, including the total column 4. Rows 9 and 10 are handled separately by the
@@ -341,7 +341,7 @@ namespace Hand.Fendevio.Shohi35
 				SetFieldAttribute(D["M02001_T_5_4_4"], FieldAttribute.NEVER);
 			}
 			
-			// A value of 1 in 1_1_1 locks 4_1_1 and clears it. The check at line 339 then sees
+			// A value of 1 in 1_1_1 locks 4_1_1 and clears it. The check on 4_1_1 below then sees
 			// zero and hides both 4_1 ratio cells, so the order of these two ifs matters.
 			if(D["M02001_T_1_1_1"].C == 1 )
 			{
@@ -445,49 +445,49 @@ namespace Hand.Fendevio.Shohi35
 			// precision used for the local ratio further down. For example, 1,030,000 × 3/103
 			// gives 30,000 before the final cut to whole yen. Changing the precision changes every
 			// derived amount on the schedule.
-			decimal okurisometei1 = Utility.RoundDown(3m / 103m, -11);     //配当に係る住民税の算出
-			decimal okurisometei2 = Utility.RoundDown(4m / 105m, -11);     //特定配当に係る住民税の算出
-			decimal okurisometei3 = Utility.RoundDown(7m / 120m, -11);     //一般株式等に係る譲渡所得の金額に係る住民税の算出
-			decimal okurisometei4 = Utility.RoundDown(13m / 225m, -11);     //上場株式等に係る譲渡所得等の金額に係る住民税の算出
-			decimal okurisometei5 = Utility.RoundDown(39m / 550m, -11);     //先物取引に係る雑所得等の金額に係る住民税の算出
+			decimal ritsu3 = Utility.RoundDown(3m / 103m, -11);     //3%(税込み 3/103)
+			decimal ritsu4 = Utility.RoundDown(4m / 105m, -11);     //4%(税込み 4/105)
+			decimal ritsu63 = Utility.RoundDown(7m / 120m, -11);     //6.3%(税込み 6.3/108)
+			decimal ritsu624 = Utility.RoundDown(13m / 225m, -11);     //6.24%(税込み 6.24/108)
+			decimal ritsu78 = Utility.RoundDown(39m / 550m, -11);     //7.8%(税込み 7.8/110)
 			
-			D["M02001_T_2_1_6"].C = Utility.RoundDown(D["M02001_T_2_1_1"].C * okurisometei1,0);
-			D["M02001_T_2_2_6"].C = Utility.RoundDown(D["M02001_T_2_2_1"].C * okurisometei1,0);
-			D["M02001_T_2_3_6"].C = Utility.RoundDown(D["M02001_T_2_3_1"].C * okurisometei1,0);
-			// Example with okurisometei1 at about 3/103 and three columns of 100,000 each. Per
+			D["M02001_T_2_1_6"].C = Utility.RoundDown(D["M02001_T_2_1_1"].C * ritsu3,0);
+			D["M02001_T_2_2_6"].C = Utility.RoundDown(D["M02001_T_2_2_1"].C * ritsu3,0);
+			D["M02001_T_2_3_6"].C = Utility.RoundDown(D["M02001_T_2_3_1"].C * ritsu3,0);
+			// Example with ritsu3 at about 3/103 and three columns of 100,000 each. Per
 			// column, 100,000 × 3/103 = 2,912.6, which is cut to 2,912, and three of those sum to
 			// 8,736. From the total, 300,000 × 3/103 = 8,737.8, which is cut to 8,737. The flag
 			// decides which of these lands in the total cell.
-			D["M02001_T_2_4_6"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(D["M02001_T_2_4_1"].C * okurisometei1,0)
+			D["M02001_T_2_4_6"].C = isWarimodoshi
+				? Utility.RoundDown(D["M02001_T_2_4_1"].C * ritsu3,0)
 				: D["M02001_T_2_1_6"].C + D["M02001_T_2_2_6"].C + D["M02001_T_2_3_6"].C;
 			
-			D["M02001_T_2_1_7"].C = Utility.RoundDown(D["M02001_T_2_1_2"].C * okurisometei2,0);
-			D["M02001_T_2_2_7"].C = Utility.RoundDown(D["M02001_T_2_2_2"].C * okurisometei2,0);
-			D["M02001_T_2_3_7"].C = Utility.RoundDown(D["M02001_T_2_3_2"].C * okurisometei2,0);
-			D["M02001_T_2_4_7"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(D["M02001_T_2_4_2"].C * okurisometei2,0)
+			D["M02001_T_2_1_7"].C = Utility.RoundDown(D["M02001_T_2_1_2"].C * ritsu4,0);
+			D["M02001_T_2_2_7"].C = Utility.RoundDown(D["M02001_T_2_2_2"].C * ritsu4,0);
+			D["M02001_T_2_3_7"].C = Utility.RoundDown(D["M02001_T_2_3_2"].C * ritsu4,0);
+			D["M02001_T_2_4_7"].C = isWarimodoshi
+				? Utility.RoundDown(D["M02001_T_2_4_2"].C * ritsu4,0)
 				: D["M02001_T_2_1_7"].C + D["M02001_T_2_2_7"].C + D["M02001_T_2_3_7"].C;
 			
-			D["M02001_T_2_1_8"].C = Utility.RoundDown(D["M02001_T_2_1_3"].C * okurisometei3,0);
-			D["M02001_T_2_2_8"].C = Utility.RoundDown(D["M02001_T_2_2_3"].C * okurisometei3,0);
-			D["M02001_T_2_3_8"].C = Utility.RoundDown(D["M02001_T_2_3_3"].C * okurisometei3,0);
-			D["M02001_T_2_4_8"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(D["M02001_T_2_4_3"].C * okurisometei3,0)
+			D["M02001_T_2_1_8"].C = Utility.RoundDown(D["M02001_T_2_1_3"].C * ritsu63,0);
+			D["M02001_T_2_2_8"].C = Utility.RoundDown(D["M02001_T_2_2_3"].C * ritsu63,0);
+			D["M02001_T_2_3_8"].C = Utility.RoundDown(D["M02001_T_2_3_3"].C * ritsu63,0);
+			D["M02001_T_2_4_8"].C = isWarimodoshi
+				? Utility.RoundDown(D["M02001_T_2_4_3"].C * ritsu63,0)
 				: D["M02001_T_2_1_8"].C + D["M02001_T_2_2_8"].C + D["M02001_T_2_3_8"].C;
 			
-			D["M02001_T_2_1_9"].C = Utility.RoundDown(D["M02001_T_2_1_4"].C * okurisometei4,0);
-			D["M02001_T_2_2_9"].C = Utility.RoundDown(D["M02001_T_2_2_4"].C * okurisometei4,0);
-			D["M02001_T_2_3_9"].C = Utility.RoundDown(D["M02001_T_2_3_4"].C * okurisometei4,0);
-			D["M02001_T_2_4_9"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(D["M02001_T_2_4_4"].C * okurisometei4,0)
+			D["M02001_T_2_1_9"].C = Utility.RoundDown(D["M02001_T_2_1_4"].C * ritsu624,0);
+			D["M02001_T_2_2_9"].C = Utility.RoundDown(D["M02001_T_2_2_4"].C * ritsu624,0);
+			D["M02001_T_2_3_9"].C = Utility.RoundDown(D["M02001_T_2_3_4"].C * ritsu624,0);
+			D["M02001_T_2_4_9"].C = isWarimodoshi
+				? Utility.RoundDown(D["M02001_T_2_4_4"].C * ritsu624,0)
 				: D["M02001_T_2_1_9"].C + D["M02001_T_2_2_9"].C + D["M02001_T_2_3_9"].C;
 	
-			D["M02001_T_2_1_10"].C = Utility.RoundDown(D["M02001_T_2_1_5"].C * okurisometei5,0);
-			D["M02001_T_2_2_10"].C = Utility.RoundDown(D["M02001_T_2_2_5"].C * okurisometei5,0);
-			D["M02001_T_2_3_10"].C = Utility.RoundDown(D["M02001_T_2_3_5"].C * okurisometei5,0);
-			D["M02001_T_2_4_10"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(D["M02001_T_2_4_5"].C * okurisometei5,0)
+			D["M02001_T_2_1_10"].C = Utility.RoundDown(D["M02001_T_2_1_5"].C * ritsu78,0);
+			D["M02001_T_2_2_10"].C = Utility.RoundDown(D["M02001_T_2_2_5"].C * ritsu78,0);
+			D["M02001_T_2_3_10"].C = Utility.RoundDown(D["M02001_T_2_3_5"].C * ritsu78,0);
+			D["M02001_T_2_4_10"].C = isWarimodoshi
+				? Utility.RoundDown(D["M02001_T_2_4_5"].C * ritsu78,0)
 				: D["M02001_T_2_1_10"].C + D["M02001_T_2_2_10"].C + D["M02001_T_2_3_10"].C;
 			
 			// Rows 12, 13, 17 and 18 are summed as stored. Nothing in this method writes their
@@ -512,42 +512,42 @@ namespace Hand.Fendevio.Shohi35
 			// take 80% and truncate again. Because of this double cut, 1,030,000 gives 30,000 and
 			// then 24,000, but an odd base can lose an extra yen compared with a single combined
 			// multiplication.
-			D["M02001_T_6_1_6"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_1"].C * okurisometei1,0) * 0.8m,0);
-			D["M02001_T_6_2_6"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_1"].C * okurisometei1,0) * 0.8m,0);
-			D["M02001_T_6_3_6"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_1"].C * okurisometei1,0) * 0.8m,0);
-			D["M02001_T_6_4_6"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_1"].C * okurisometei1,0) * 0.8m,0)
+			D["M02001_T_6_1_6"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_1"].C * ritsu3,0) * 0.8m,0);
+			D["M02001_T_6_2_6"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_1"].C * ritsu3,0) * 0.8m,0);
+			D["M02001_T_6_3_6"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_1"].C * ritsu3,0) * 0.8m,0);
+			D["M02001_T_6_4_6"].C = isWarimodoshi
+				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_1"].C * ritsu3,0) * 0.8m,0)
 				: D["M02001_T_6_1_6"].C + D["M02001_T_6_2_6"].C + D["M02001_T_6_3_6"].C;
 			
-			D["M02001_T_6_1_7"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_2"].C * okurisometei2,0) * 0.8m,0);
-			D["M02001_T_6_2_7"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_2"].C * okurisometei2,0) * 0.8m,0);
-			D["M02001_T_6_3_7"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_2"].C * okurisometei2,0) * 0.8m,0);
-			D["M02001_T_6_4_7"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_2"].C * okurisometei2,0) * 0.8m,0)
+			D["M02001_T_6_1_7"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_2"].C * ritsu4,0) * 0.8m,0);
+			D["M02001_T_6_2_7"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_2"].C * ritsu4,0) * 0.8m,0);
+			D["M02001_T_6_3_7"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_2"].C * ritsu4,0) * 0.8m,0);
+			D["M02001_T_6_4_7"].C = isWarimodoshi
+				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_2"].C * ritsu4,0) * 0.8m,0)
 				: D["M02001_T_6_1_7"].C + D["M02001_T_6_2_7"].C + D["M02001_T_6_3_7"].C;
 			
-			D["M02001_T_6_1_8"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_3"].C * okurisometei3,0) * 0.8m,0);
-			D["M02001_T_6_2_8"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_3"].C * okurisometei3,0) * 0.8m,0);
-			D["M02001_T_6_3_8"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_3"].C * okurisometei3,0) * 0.8m,0);
-			D["M02001_T_6_4_8"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_3"].C * okurisometei3,0) * 0.8m,0)
+			D["M02001_T_6_1_8"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_3"].C * ritsu63,0) * 0.8m,0);
+			D["M02001_T_6_2_8"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_3"].C * ritsu63,0) * 0.8m,0);
+			D["M02001_T_6_3_8"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_3"].C * ritsu63,0) * 0.8m,0);
+			D["M02001_T_6_4_8"].C = isWarimodoshi
+				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_3"].C * ritsu63,0) * 0.8m,0)
 				: D["M02001_T_6_1_8"].C + D["M02001_T_6_2_8"].C + D["M02001_T_6_3_8"].C;
 			
-			D["M02001_T_6_1_9"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_4"].C * okurisometei4,0) * 0.8m,0);
-			D["M02001_T_6_2_9"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_4"].C * okurisometei4,0) * 0.8m,0);
-			D["M02001_T_6_3_9"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_4"].C * okurisometei4,0) * 0.8m,0);
-			D["M02001_T_6_4_9"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_4"].C * okurisometei4,0) * 0.8m,0)
+			D["M02001_T_6_1_9"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_4"].C * ritsu624,0) * 0.8m,0);
+			D["M02001_T_6_2_9"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_4"].C * ritsu624,0) * 0.8m,0);
+			D["M02001_T_6_3_9"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_4"].C * ritsu624,0) * 0.8m,0);
+			D["M02001_T_6_4_9"].C = isWarimodoshi
+				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_4"].C * ritsu624,0) * 0.8m,0)
 				: D["M02001_T_6_1_9"].C + D["M02001_T_6_2_9"].C + D["M02001_T_6_3_9"].C;
 			
-			D["M02001_T_6_1_10"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_5"].C * okurisometei5,0) * 0.8m,0);
-			D["M02001_T_6_2_10"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_5"].C * okurisometei5,0) * 0.8m,0);
-			D["M02001_T_6_3_10"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_5"].C * okurisometei5,0) * 0.8m,0);
-			D["M02001_T_6_4_10"].C = K0100065歳以上の者に係る課税総所得金額等については
-				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_5"].C * okurisometei5,0) * 0.8m,0)
+			D["M02001_T_6_1_10"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_1_5"].C * ritsu78,0) * 0.8m,0);
+			D["M02001_T_6_2_10"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_2_5"].C * ritsu78,0) * 0.8m,0);
+			D["M02001_T_6_3_10"].C = Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_3_5"].C * ritsu78,0) * 0.8m,0);
+			D["M02001_T_6_4_10"].C = isWarimodoshi
+				? Utility.RoundDown(Utility.RoundDown(D["M02001_T_6_4_5"].C * ritsu78,0) * 0.8m,0)
 				: D["M02001_T_6_1_10"].C + D["M02001_T_6_2_10"].C + D["M02001_T_6_3_10"].C;
 				
-			// The column sums must be formed before line 507 and line 508 read them.
+			// The column sums must be formed before the rate rows below read them.
 			D["M02001_T_5_4_1"].C = D["M02001_T_5_1_1"].C + D["M02001_T_5_2_1"].C + D["M02001_T_5_3_1"].C;
 			D["M02001_T_5_4_2"].C = D["M02001_T_5_1_2"].C + D["M02001_T_5_2_2"].C + D["M02001_T_5_3_2"].C;
 			
@@ -564,15 +564,15 @@ namespace Hand.Fendevio.Shohi35
 			D["M02001_T_5_4_4"].C = Utility.RoundDown(D["M02001_T_5_4_2"].C * 0.078m, 0);
 			// Both ratios come from schedule H02100. A zero divisor gives a ratio of 0, and every
 			// split that depends on it is then 0 rather than throwing.
-			decimal takakuwariai = D["H02100_T_1_4_4"].C;
-			decimal heiwariai = D["H02100_T_1_4_7"].C;
+			decimal kazeiUriage = D["H02100_T_1_4_4"].C;
+			decimal uriageSogaku = D["H02100_T_1_4_7"].C;
 			//0除算の対策
-			decimal soutakakuhira = heiwariai == 0 ? 0 : Utility.RoundDown(takakuwariai / heiwariai,-11);
-			D["M02001_T_3_1_1"].C = soutakakuhira;
+			decimal kazeiUriageWariai = uriageSogaku == 0 ? 0 : Utility.RoundDown(kazeiUriage / uriageSogaku,-11);
+			D["M02001_T_3_1_1"].C = kazeiUriageWariai;
 			
 			// Column 1 is taken in full, with no ratio applied. Only the column 2 amounts are
 			// scaled below, grouped by rate row. This mix is what forms the figure in 3_1_2.
-			decimal hitokuhira = D["M02001_T_2_1_6"].C + D["M02001_T_2_1_7"].C
+			decimal shokei = D["M02001_T_2_1_6"].C + D["M02001_T_2_1_7"].C
 				+ D["M02001_T_2_1_8"].C + D["M02001_T_2_1_9"].C
 				+ D["M02001_T_2_1_10"].C + D["M02001_T_2_1_11"].C
 				+ D["M02001_T_2_1_12"].C + D["M02001_T_2_1_13"].C
@@ -585,24 +585,24 @@ namespace Hand.Fendevio.Shohi35
 				
 			// Each group is multiplied by the ratio and truncated on its own. Five separate cuts
 			// can come out up to a few yen lower than one cut on the grand sum.
-			decimal seikahitokubun = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_6"].C +D["M02001_T_2_2_14"].C + D["M02001_T_6_2_6"].C) * soutakakuhira,0);
-			decimal seikahitokubun2 = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_7"].C +D["M02001_T_2_2_15"].C + D["M02001_T_6_2_7"].C) * soutakakuhira,0);
-			decimal seikahitokubun3 = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_8"].C +D["M02001_T_2_2_11"].C + D["M02001_T_2_2_16"].C + D["M02001_T_6_2_8"].C + D["M02001_T_5_2_3"].C) * soutakakuhira,0);
-			decimal seikahitokubun4 = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_9"].C +D["M02001_T_2_2_12"].C + D["M02001_T_6_2_9"].C + D["M02001_T_2_2_17"].C) * soutakakuhira,0);
-			decimal seikahitokubun5 = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_10"].C + D["M02001_T_2_2_13"].C + D["M02001_T_2_2_18"].C + D["M02001_T_6_2_10"].C + D["M02001_T_5_2_4"].C) * soutakakuhira,0);
+			decimal column2Ritsu3 = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_6"].C +D["M02001_T_2_2_14"].C + D["M02001_T_6_2_6"].C) * kazeiUriageWariai,0);
+			decimal column2Ritsu4 = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_7"].C +D["M02001_T_2_2_15"].C + D["M02001_T_6_2_7"].C) * kazeiUriageWariai,0);
+			decimal column2Ritsu63 = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_8"].C +D["M02001_T_2_2_11"].C + D["M02001_T_2_2_16"].C + D["M02001_T_6_2_8"].C + D["M02001_T_5_2_3"].C) * kazeiUriageWariai,0);
+			decimal column2Ritsu624 = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_9"].C +D["M02001_T_2_2_12"].C + D["M02001_T_6_2_9"].C + D["M02001_T_2_2_17"].C) * kazeiUriageWariai,0);
+			decimal column2Ritsu78 = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_2_10"].C + D["M02001_T_2_2_13"].C + D["M02001_T_2_2_18"].C + D["M02001_T_6_2_10"].C + D["M02001_T_5_2_4"].C) * kazeiUriageWariai,0);
 			// The stored result is column 1 in full plus the ratio-scaled column 2 groups.
-			D["M02001_T_3_1_2"].C = hitokuhira + seikahitokubun + seikahitokubun2 + seikahitokubun3 + seikahitokubun4 + seikahitokubun5;
+			D["M02001_T_3_1_2"].C = shokei + column2Ritsu3 + column2Ritsu4 + column2Ritsu63 + column2Ritsu624 + column2Ritsu78;
 			
-			// This reuses hitokuhira, so 3_1_2 must already be stored before this line overwrites
+			// This reuses shokei, so 3_1_2 must already be stored before this line overwrites
 			// it. The groups here are the column 4 totals scaled by the same ratio.
-			hitokuhira = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_6"].C + D["M02001_T_2_4_14"].C + D["M02001_T_6_4_6"].C) * soutakakuhira,0);
-			decimal heijuumin = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_7"].C + D["M02001_T_2_4_15"].C + D["M02001_T_6_4_7"].C) * soutakakuhira,0);
-			decimal euijuumin = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_8"].C + D["M02001_T_2_4_11"].C + D["M02001_T_2_4_16"].C + D["M02001_T_6_4_8"].C + D["M02001_T_5_4_3"].C) * soutakakuhira,0);
-			decimal tokuekijuumin = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_9"].C + D["M02001_T_2_4_12"].C + D["M02001_T_2_4_17"].C + D["M02001_T_6_4_9"].C) * soutakakuhira,0);
-			decimal tokuekiijuumin = heiwariai == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_10"].C + D["M02001_T_2_4_13"].C + D["M02001_T_2_4_18"].C + D["M02001_T_6_4_10"].C + D["M02001_T_5_4_4"].C) * soutakakuhira,0);
+			shokei = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_6"].C + D["M02001_T_2_4_14"].C + D["M02001_T_6_4_6"].C) * kazeiUriageWariai,0);
+			decimal column4Ritsu4 = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_7"].C + D["M02001_T_2_4_15"].C + D["M02001_T_6_4_7"].C) * kazeiUriageWariai,0);
+			decimal column4Ritsu63 = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_8"].C + D["M02001_T_2_4_11"].C + D["M02001_T_2_4_16"].C + D["M02001_T_6_4_8"].C + D["M02001_T_5_4_3"].C) * kazeiUriageWariai,0);
+			decimal column4Ritsu624 = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_9"].C + D["M02001_T_2_4_12"].C + D["M02001_T_2_4_17"].C + D["M02001_T_6_4_9"].C) * kazeiUriageWariai,0);
+			decimal column4Ritsu78 = uriageSogaku == 0 ? 0 : Utility.RoundDown((D["M02001_T_2_4_10"].C + D["M02001_T_2_4_13"].C + D["M02001_T_2_4_18"].C + D["M02001_T_6_4_10"].C + D["M02001_T_5_4_4"].C) * kazeiUriageWariai,0);
 			// The stored result is the ratio-scaled column 4 groups only. Column 1 is not added
 			// separately here.
-			D["M02001_T_3_1_3"].C = hitokuhira + heijuumin + euijuumin + tokuekijuumin + tokuekiijuumin;
+			D["M02001_T_3_1_3"].C = shokei + column4Ritsu4 + column4Ritsu63 + column4Ritsu624 + column4Ritsu78;
 			//0除算の対策
 			decimal M02001_T_4_1_3 = D["M02001_T_4_1_3"].C;
 			decimal M02001_T_4_1_2 = D["M02001_T_4_1_2"].C;
@@ -615,29 +615,29 @@ namespace Hand.Fendevio.Shohi35
 				decimal fukugou = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown(M02001_T_4_1_2/M02001_T_4_1_3,-11);
 				               
 				// This sum is the same column 1 sum used for 3_1_2. It is rebuilt here because
-				// hitokuhira was overwritten at line 533.
-				hitokuhira = D["M02001_T_2_1_6"].C + D["M02001_T_2_1_7"].C + D["M02001_T_2_1_8"].C + D["M02001_T_2_1_9"].C
+				// shokei was overwritten above for 3_1_3.
+				shokei = D["M02001_T_2_1_6"].C + D["M02001_T_2_1_7"].C + D["M02001_T_2_1_8"].C + D["M02001_T_2_1_9"].C
 					+ D["M02001_T_2_1_10"].C + D["M02001_T_2_1_11"].C + D["M02001_T_2_1_12"].C + D["M02001_T_2_1_13"].C
 					+ D["M02001_T_2_1_14"].C + D["M02001_T_2_1_15"].C + D["M02001_T_2_1_16"].C + D["M02001_T_2_1_17"].C
 					+ D["M02001_T_2_1_18"].C + D["M02001_T_6_1_6"].C + D["M02001_T_6_1_7"].C + D["M02001_T_6_1_8"].C
 					+ D["M02001_T_6_1_9"].C + D["M02001_T_6_1_10"].C + D["M02001_T_5_1_3"].C + D["M02001_T_5_1_4"].C;
 					
-				seikahitokubun = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_6"].C
+				column2Ritsu3 = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_6"].C
 					+ D["M02001_T_2_2_14"].C + D["M02001_T_6_2_6"].C) * fukugou, 0);
-				seikahitokubun2 = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_7"].C
+				column2Ritsu4 = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_7"].C
 					+ D["M02001_T_2_2_15"].C + D["M02001_T_6_2_7"].C) * fukugou, 0);
-				seikahitokubun3 = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_8"].C
+				column2Ritsu63 = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_8"].C
 					+ D["M02001_T_2_2_11"].C + D["M02001_T_2_2_16"].C + D["M02001_T_6_2_8"].C + D["M02001_T_5_2_3"].C) * fukugou, 0);
-				seikahitokubun4 = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_9"].C
+				column2Ritsu624 = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_9"].C
 					+ D["M02001_T_2_2_12"].C + D["M02001_T_2_2_17"].C + D["M02001_T_6_2_9"].C) * fukugou, 0);
-				seikahitokubun5 = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_10"].C
+				column2Ritsu78 = decimal.Zero == M02001_T_4_1_3 ? decimal.Zero : Utility.RoundDown((D["M02001_T_2_2_10"].C
 					+ D["M02001_T_2_2_13"].C + D["M02001_T_2_2_18"].C + D["M02001_T_6_2_10"].C
 					+ D["M02001_T_5_2_4"].C) * fukugou, 0);
 					
 				// The same grouping is used as for 3_1_2, with the 4_1 ratio in place of the
 				// H02100 ratio.
-				D["M02001_T_4_1_4"].C = hitokuhira + seikahitokubun + seikahitokubun2 + seikahitokubun3
-					+ seikahitokubun4 + seikahitokubun5;
+				D["M02001_T_4_1_4"].C = shokei + column2Ritsu3 + column2Ritsu4 + column2Ritsu63
+					+ column2Ritsu624 + column2Ritsu78;
 			}
 			else
 			{
