@@ -9,7 +9,7 @@ namespace Hand.Fendevio.Shohi35 {
       // Kubun code 27 takes the era and the date parts below from sheet S03000; every other code
       // uses 令和 and the X_TEISYUTSUDAY parts.
       D["DSOUFU_T_1_1_10"].S = (D["X_SHINKOKUKBNkubunCD"].I != 27 ? System.Enum.GetName(typeof(CommonUtility.GengoShort), CommonUtility.GengoShort.令和) : D["S03000_T_1_1_34"].S);
-      // Reads 1_1_2 before line 29 overwrites it, so this uses the value held before this call.
+      // Reads 1_1_2 before the next line overwrites it, so this uses the value held before this call.
       D["DSOUFU_T_1_1_1"].I = (D["DSOUFU_T_1_1_2"].I != 0 ? 5 : 0);
       D["DSOUFU_T_1_1_2"].C = (D["X_SHINKOKUKBNkubunCD"].I != 27 ? D["X_TEISYUTSUDAYyy"].I : D["S03000_T_1_1_2"].I);
       D["DSOUFU_T_1_1_3"].C = (D["X_SHINKOKUKBNkubunCD"].I != 27 ? D["X_TEISYUTSUDAYmm"].I : D["S03000_T_1_1_3"].I);

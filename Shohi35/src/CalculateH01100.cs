@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Shohi35 {
       } else {
         D["H01100_T_1_1_10"].C = 0;
       };
-      // Must stay before line 108, which derives 1_2_1 from 1_2_10.
+      // Must stay before 1_2_1 is derived from 1_2_10 further down.
       D["H01100_T_1_2_10"].C = D["M01001_T_2_1_9"].C;
       D["H01100_T_1_3_10"].C = D["M01001_T_2_1_10"].C;
       D["H01100_T_1_4_17"].C = D["H01100_T_1_1_10"].C + D["H01100_T_1_2_10"].C + D["H01100_T_1_3_10"].C;
@@ -39,7 +39,7 @@ namespace Hand.Fendevio.Shohi35 {
       } else {
         D["H01100_T_1_1_16"].C = 0;
       };
-      // Set before line 113, which adds it into 1_3_1.
+      // Set before 1_3_1, which adds it in, further down.
       D["H01100_T_1_3_16"].C = D["M01001_T_4_1_2"].C;
       D["H01100_T_1_4_18"].C = (D["H01100_T_1_1_16"].C + D["H01100_T_1_3_16"].C);
       if (D["K01000_T_1_1_27"].I == 0) {
@@ -138,7 +138,7 @@ namespace Hand.Fendevio.Shohi35 {
       } else {
         D["H01100_T_1_1_8"].C = 0;
       };
-      // Row 8 is 7 − 2 − 3, and row 9 at line 202 is the reverse. Each passes through
+      // Row 8 is 7 − 2 − 3, and row 9 further down is the reverse. Each passes through
       // NegativeToZero.
       D["H01100_T_1_2_8"].C = Utility.NegativeToZero(D["H01100_T_1_2_7"].C - D["H01100_T_1_2_2"].C - D["H01100_T_1_2_3"].C);
       D["H01100_T_1_3_8"].C = Utility.NegativeToZero(D["H01100_T_1_3_7"].C - D["H01100_T_1_3_2"].C - D["H01100_T_1_3_3"].C);
@@ -207,7 +207,7 @@ namespace Hand.Fendevio.Shohi35 {
       } else {
         D["H01100_T_1_1_14"].C = 0;
       };
-      // Rows 14 and 15 of column 3 depend on row 13 at line 237, so those lines must come first.
+      // Rows 14 and 15 of column 3 depend on row 13, so row 13 must be set first.
       if (D["H01100_T_1_1_13"].C != 0) {
         // Example: 78,000 × 0.2820512820… is about 22,000 before RoundDown.
         D["H01100_T_1_3_14"].C = Utility.RoundDown(D["H01100_T_1_3_11"].C * Utility.RoundDown(0.2820512820512820512820512821M, -11), 0);

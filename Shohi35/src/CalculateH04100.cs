@@ -300,7 +300,7 @@ namespace Hand.Fendevio.Shohi35
 				D["H04100_T_1_4_15"].C = Utility.RoundDown(D["H04100_T_1_4_12"].C * rouzeikeisu_, 2);
 			}
 			// Only for codes 1 and 3 may row 16 go negative; other codes clamp it at zero, and
-			// line 245 leaves row 14 at zero for them.
+			// row 14 is left at zero for them above.
 			if (D["X_SHINKOKUKBNkubunCD"].I == 1 || D["X_SHINKOKUKBNkubunCD"].I == 3)
 			{
 				D["H04100_T_1_4_16"].C = D["H04100_T_1_4_15"].C - D["H04100_T_1_4_14"].C;
