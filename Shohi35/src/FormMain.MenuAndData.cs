@@ -60,7 +60,7 @@ namespace Hand.Fendevio.Shohi35
 				MenuEnableSetSub("魔法陣会計からデータ読込", D && !_dataManager.IsReadOnly && (_dataManager["X_SHINKOKUKBNkubunCD"].I != 27 && _dataManager["X_SHINKOKUKBNkubunCD"].I != 3 && !(_dataManager["X_SHINKOKUKBNkubunCD"].I == 4)));
 
 				// D is reused from here on and no longer means "data is open".
-				D = ((_dataManager["X_SHINKOKUKBNkubunCD"].I != 27) ? true : false);
+				D = _dataManager["X_SHINKOKUKBNkubunCD"].I != 27;
 				// "OCR印刷" is enabled three times in this method, and only the last call at the end
 				// counts. That call reads S31000_T_7_1_11 even when no data is open.
 				MenuEnableSetSub("OCR印刷", D);
@@ -211,8 +211,7 @@ namespace Hand.Fendevio.Shohi35
 		// 削除できない項目を返します
 		private List<string> NotDeleteListItems(string fieldName_)
         {
-			List<string> list = new List<string>();
-			return list;
+			return new List<string>();
 		}
 		
 		// バージョンアップ時に毎回初期値が入るのはいやなので・・・

@@ -514,19 +514,19 @@ namespace Hand.Fendevio.Shohi35 {
             _dataManager.InvokeEvent = false;
 
             // マイナンバーサーバからの取得後
-            foreach (System.Data.DataRow Wrow in _dataManager.CipherD.T.Tables["NUMBER1"].Select("mynumber_id_cloud <> ''")) {
+            foreach (System.Data.DataRow numberRow in _dataManager.CipherD.T.Tables["NUMBER1"].Select("mynumber_id_cloud <> ''")) {
 
                 // 基本情報の最新分は取り込み先が違うので最初に更新しておく
-                if (_dataManager["K01000_T_1_1_43"].S == Wrow["mynumber_id"].ToString()) {
-                    _dataManager["K01000_T_1_1_47"].S = Wrow["mynumber_id_cloud"].ToString();
+                if (_dataManager["K01000_T_1_1_43"].S == numberRow["mynumber_id"].ToString()) {
+                    _dataManager["K01000_T_1_1_47"].S = numberRow["mynumber_id_cloud"].ToString();
                 }
 
                 // 付表６の更新
                 foreach (System.Data.DataRow row in _dataManager.T.Tables["H060001"].Select("C37 <> ''")) {
-                    if (row["C37"].ToString() == Wrow["mynumber_id"].ToString()) {
+                    if (row["C37"].ToString() == numberRow["mynumber_id"].ToString()) {
                         try {
                             row.BeginEdit();
-                            row["C38"] = Wrow["mynumber_id_cloud"].ToString();
+                            row["C38"] = numberRow["mynumber_id_cloud"].ToString();
                         }
                         catch {
                             ;
@@ -849,12 +849,12 @@ namespace Hand.Fendevio.Shohi35 {
             // shown modally.
             if (PreProcessOpenMynumberInput()) {
                 _dataManager.InvokeEvent = false;
-                using (MyNumberInputDialogShohi Ankn = new MyNumberInputDialogShohi(_dataManager, messageManagerKobetu, newMynumberIDList)) {
-                    Ankn.MessageMan = messageManagerLambda;
-                    Ankn.Owner = (System.Windows.Forms.Form)this;
+                using (MyNumberInputDialogShohi dialog = new MyNumberInputDialogShohi(_dataManager, messageManagerKobetu, newMynumberIDList)) {
+                    dialog.MessageMan = messageManagerLambda;
+                    dialog.Owner = this;
                     // The dialog calls back into SetMyNumberKey through this delegate.
-                    Ankn.ClearMynumberKey = new Lambda.MyNumberInput.FormMyNumberBase.InvokeClearMynumberKey(SetMyNumberKey);
-                    Ankn.ShowDialog();
+                    dialog.ClearMynumberKey = new Lambda.MyNumberInput.FormMyNumberBase.InvokeClearMynumberKey(SetMyNumberKey);
+                    dialog.ShowDialog();
                 }
                 _dataManager.InvokeEvent = true;
             }

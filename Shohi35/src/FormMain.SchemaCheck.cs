@@ -206,13 +206,13 @@ namespace Hand.Fendevio.Shohi35
 					case "KYOTEI":
 					case "S03000":
 						// These two sheets are checked only when X_SHINKOKUKBNkubunCD is 27.
-						if (_dataManager[(object)"X_SHINKOKUKBNkubunCD"].I == 27)
+						if (_dataManager["X_SHINKOKUKBNkubunCD"].I == 27)
 						{
 							return true;
 						}
 						return false;
 					case "TS0103":
-						if (_dataManager[(object)"TS0103_T_1_1_2"].I == 0)
+						if (_dataManager["TS0103_T_1_1_2"].I == 0)
 						{
 						}
 						else
@@ -221,7 +221,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "TS0202":
-						if (_dataManager[(object)"TS0202_T_1_1_2"].I == 0)
+						if (_dataManager["TS0202_T_1_1_2"].I == 0)
 						{
 						}
 						else
@@ -230,7 +230,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "TS0300":
-						if (_dataManager[(object)"TS0300_T_1_1_2"].I == 0)
+						if (_dataManager["TS0300_T_1_1_2"].I == 0)
 						{
 						}
 						else
@@ -239,7 +239,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "TS0400":
-						if (_dataManager[(object)"TS0400_T_1_1_2"].I == 0)
+						if (_dataManager["TS0400_T_1_1_2"].I == 0)
 						{
 						}
 						else
@@ -248,7 +248,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "TS9999":
-						if (_dataManager[(object)"TS9999_T_1_1_2"].I == 0)
+						if (_dataManager["TS9999_T_1_1_2"].I == 0)
 						{
 						}
 						else
@@ -257,7 +257,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T01000":
-						if (_dataManager[(object)"T01000_T_1_1_6"].I == 0)
+						if (_dataManager["T01000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -266,7 +266,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T02000":
-						if (_dataManager[(object)"T02000_T_1_1_6"].I == 0)
+						if (_dataManager["T02000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -275,7 +275,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T03000":
-						if (_dataManager[(object)"T03000_T_1_1_6"].I == 0)
+						if (_dataManager["T03000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -284,7 +284,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T03002":
-						if (_dataManager[(object)"T03002_T_1_1_6"].I == 0)
+						if (_dataManager["T03002_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -293,7 +293,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T04000":
-						if (_dataManager[(object)"T04000_T_4_1_2"].I == 0)
+						if (_dataManager["T04000_T_4_1_2"].I == 0)
 						{
 						}
 						else
@@ -302,7 +302,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T05000":
-						if (_dataManager[(object)"T05000_T_1_1_6"].I == 0)
+						if (_dataManager["T05000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -311,7 +311,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T06000":
-						if (_dataManager[(object)"T06000_T_1_1_6"].I == 0)
+						if (_dataManager["T06000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -320,7 +320,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T07000":
-						if (_dataManager[(object)"T07000_T_1_1_6"].I == 0)
+						if (_dataManager["T07000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -329,7 +329,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T08000":
-						if (_dataManager[(object)"T08000_T_1_1_6"].I == 0)
+						if (_dataManager["T08000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -338,7 +338,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T10200":
-						if (_dataManager[(object)"T10200_T_1_1_6"].I == 0)
+						if (_dataManager["T10200_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -347,7 +347,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T10300":
-						if (_dataManager[(object)"T10300_T_1_1_6"].I == 0)
+						if (_dataManager["T10300_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -356,7 +356,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T11000":
-						if (_dataManager[(object)"T11000_T_1_1_6"].I == 0)
+						if (_dataManager["T11000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -365,7 +365,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T12000":
-						if (_dataManager[(object)"T12000_T_1_1_5"].I == 0)
+						if (_dataManager["T12000_T_1_1_5"].I == 0)
 						{
 						}
 						else
@@ -374,7 +374,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T13000":
-						if (_dataManager[(object)"T13000_T_1_1_10"].I == 0)
+						if (_dataManager["T13000_T_1_1_10"].I == 0)
 						{
 						}
 						else
@@ -383,7 +383,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T14000":
-						if (_dataManager[(object)"T14000_T_1_1_10"].I == 0)
+						if (_dataManager["T14000_T_1_1_10"].I == 0)
 						{
 						}
 						else
@@ -394,19 +394,19 @@ namespace Hand.Fendevio.Shohi35
 					case "T22000":
 						// These two sheets test a string field, so any non-empty value includes
 						// them.
-						if (_dataManager[(object)"T22000_T_1_1_5"].S != String.Empty)
+						if (_dataManager["T22000_T_1_1_5"].S != String.Empty)
 						{
 							return true;
 						}
 						return false;
 					case "T23000":
-						if (_dataManager[(object)"T23000_T_1_1_5"].S != String.Empty)
+						if (_dataManager["T23000_T_1_1_5"].S != String.Empty)
 						{
 							return true;
 						}
 						return false;
 					case "T24000":
-						if (_dataManager[(object)"T24000_T_1_1_6"].I == 0)
+						if (_dataManager["T24000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -415,7 +415,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T25000":
-						if (_dataManager[(object)"T25000_T_1_1_6"].I == 0)
+						if (_dataManager["T25000_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -424,7 +424,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T26002":
-						if (_dataManager[(object)"T26002_T_1_1_6"].I == 0)
+						if (_dataManager["T26002_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -433,7 +433,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T26003":
-						if (_dataManager[(object)"T26003_T_1_1_6"].I == 0)
+						if (_dataManager["T26003_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -442,7 +442,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T28014":
-						if (_dataManager[(object)"T28014_T_1_1_13"].I == 0)
+						if (_dataManager["T28014_T_1_1_13"].I == 0)
 						{
 						}
 						else
@@ -451,7 +451,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T28015":
-						if (_dataManager[(object)"T28015_T_1_1_6"].I == 0)
+						if (_dataManager["T28015_T_1_1_6"].I == 0)
 						{
 						}
 						else
@@ -460,7 +460,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T29000":
-						if (_dataManager[(object)"T29000_T_1_1_9"].I == 0)
+						if (_dataManager["T29000_T_1_1_9"].I == 0)
 						{
 						}
 						else
@@ -469,7 +469,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T30000":
-						if (_dataManager[(object)"T30000_T_1_1_12"].I == 0)
+						if (_dataManager["T30000_T_1_1_12"].I == 0)
 						{
 						}
 						else
@@ -478,7 +478,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T31000":
-						if (_dataManager[(object)"T31000_T_1_1_9"].I == 0)
+						if (_dataManager["T31000_T_1_1_9"].I == 0)
 						{
 						}
 						else
@@ -487,7 +487,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T31002":
-						if (_dataManager[(object)"T31002_T_1_1_9"].I == 0)
+						if (_dataManager["T31002_T_1_1_9"].I == 0)
 						{
 						}
 						else
@@ -496,7 +496,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T32000":
-						if (_dataManager[(object)"T32000_T_1_1_12"].I == 0)
+						if (_dataManager["T32000_T_1_1_12"].I == 0)
 						{
 						}
 						else
@@ -505,7 +505,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T33000":
-						if (_dataManager[(object)"T33000_T_1_1_12"].I == 0)
+						if (_dataManager["T33000_T_1_1_12"].I == 0)
 						{
 						}
 						else
@@ -514,7 +514,7 @@ namespace Hand.Fendevio.Shohi35
 						}
 						return false;
 					case "T34000":
-						if (_dataManager[(object)"T34000_T_1_1_12"].I == 0)
+						if (_dataManager["T34000_T_1_1_12"].I == 0)
 						{
 						}
 						else
@@ -527,13 +527,13 @@ namespace Hand.Fendevio.Shohi35
 					case "S31000":
 						// S31000 and S33000 are alternatives: K01000_T_1_1_26 of 0 selects the
 						// first, 1 the second, and any other value neither.
-						return _dataManager[(object)"K01000_T_1_1_26"].I == 0;
+						return _dataManager["K01000_T_1_1_26"].I == 0;
 					case "S33000":
-						return _dataManager[(object)"K01000_T_1_1_26"].I == 1;
+						return _dataManager["K01000_T_1_1_26"].I == 1;
 					case "DSOUFU":
 						// A non-zero K01000_T_1_1_28 always excludes DSOUFU, whatever the
 						// selection says.
-						if (_dataManager[(object)"K01000_T_1_1_28"].I != 0)
+						if (_dataManager["K01000_T_1_1_28"].I != 0)
 						{
 							return false;
 						}
@@ -592,10 +592,10 @@ namespace Hand.Fendevio.Shohi35
 						switch(X_DAIHYOADR_Cnt)
 						{
 							case 1:
-								if (_dataManager[(object)"K01000_T_1_1_28"].I == 0) return false;
+								if (_dataManager["K01000_T_1_1_28"].I == 0) return false;
 								break;
 							case 2:
-								if (_dataManager[(object)"K01000_T_1_1_28"].I != 0) return false;
+								if (_dataManager["K01000_T_1_1_28"].I != 0) return false;
 								break;
 						}
 						break;
@@ -606,10 +606,10 @@ namespace Hand.Fendevio.Shohi35
 						switch (K01000_T_1_1_9_Cnt)
 						{
 							case 1:
-								if (_dataManager[(object)"K01000_T_1_1_28"].I == 0) return false;
+								if (_dataManager["K01000_T_1_1_28"].I == 0) return false;
 								break;
 							case 2:
-								if (_dataManager[(object)"K01000_T_1_1_28"].I != 0) return false;
+								if (_dataManager["K01000_T_1_1_28"].I != 0) return false;
 								break;
 						}
 						break;
@@ -617,8 +617,8 @@ namespace Hand.Fendevio.Shohi35
 					case ";X_TYUKANKIKANTOyy;X_TYUKANKIKANTOmm;X_TYUKANKIKANTOdd":
 						// The interim period dates are checked only when K01000_T_1_1_14 is 1 or
 						// 3.
-						if (_dataManager[(object)"K01000_T_1_1_14"].I == 1) return true;
-						return _dataManager[(object)"K01000_T_1_1_14"].I == 3;
+						if (_dataManager["K01000_T_1_1_14"].I == 1) return true;
+						return _dataManager["K01000_T_1_1_14"].I == 3;
 				}
 			}
 			return true;
@@ -912,12 +912,12 @@ namespace Hand.Fendevio.Shohi35
 		{
 			try
 			{
-				if (_dataManager[(object)"X_DataID"].S == "")
+				if (_dataManager["X_DataID"].S == "")
 				{
 					return false;
 				}
 				MynumberConfigManager mynumberConfigManager = MynumberConfigManager.GetInstance();
-				string searchPattern = string.Format("{0}{1}", _dataManager[(object)"X_DataID"].S, _dataManager.CipherD.GetFileExtension(_dataManager.Product));
+				string searchPattern = string.Format("{0}{1}", _dataManager["X_DataID"].S, _dataManager.CipherD.GetFileExtension(_dataManager.Product));
 				if (System.IO.Directory.GetFiles(mynumberConfigManager.Setting.DataDirectory, searchPattern).Length == 0)
 				{
 					return false;
@@ -938,14 +938,14 @@ namespace Hand.Fendevio.Shohi35
 		{
 			// Returns FALSE when there is no data ID or no file, CANCEL when the user backs out or
 			// opening fails, and TRUE once the file is open.
-			if (_dataManager[(object)"X_DataID"].S == "")
+			if (_dataManager["X_DataID"].S == "")
 			{
 				return InputMynumber.FALSE;
 			}
 			MynumberConfigManager mynumberConfigManager = MynumberConfigManager.GetInstance();
 			LambdaException ex = null;
 
-			string searchPattern = string.Format("{0}{1}", _dataManager[(object)"X_DataID"].S, _dataManager.CipherD.GetFileExtension(_dataManager.Product));
+			string searchPattern = string.Format("{0}{1}", _dataManager["X_DataID"].S, _dataManager.CipherD.GetFileExtension(_dataManager.Product));
 			string[] files = System.IO.Directory.GetFiles(mynumberConfigManager.Setting.DataDirectory, searchPattern);
 			if (files.Length < 1)
 			{
@@ -1027,19 +1027,19 @@ namespace Hand.Fendevio.Shohi35
 				if (isClear_)
 				{
 					//マイナンバー照合結果をクリア
-					if (this._dataManager[(object)"K01000_T_1_1_43"].S != "")
+					if (this._dataManager["K01000_T_1_1_43"].S != "")
 					{
 						// An ID created in this pass that never got a NUMBER1 row is treated as
 						// unused and removed. A logically deleted record counts as absent.
-						if (newMynumberIDList.Contains(this._dataManager[(object)"K01000_T_1_1_43"].S))
+						if (newMynumberIDList.Contains(this._dataManager["K01000_T_1_1_43"].S))
 						{
 							//新規
 
 							//論理削除はIDが存在しない扱いにする
 							if (this._dataManager.CipherD.T.Tables["NUMBER1"] == null || 
-								this._dataManager.CipherD.T.Tables["NUMBER1"].Select(string.Format("mynumber_id = '{0}'", this._dataManager[(object)"K01000_T_1_1_43"].S)).Length == 0)
+								this._dataManager.CipherD.T.Tables["NUMBER1"].Select(string.Format("mynumber_id = '{0}'", this._dataManager["K01000_T_1_1_43"].S)).Length == 0)
 							{
-								this._dataManager[(object)"K01000_T_1_1_43"].SS = "";
+								this._dataManager["K01000_T_1_1_43"].SS = "";
 							}
 						}
 						
@@ -1047,8 +1047,8 @@ namespace Hand.Fendevio.Shohi35
 						if (isAllClear_)
 						{
 							//照合結果の解除、チェック
-							this._dataManager[(object)"K01000_T_1_1_43"].SS = "";
-							this._dataManager[(object)"K01000_T_1_1_47"].SS = "";
+							this._dataManager["K01000_T_1_1_43"].SS = "";
+							this._dataManager["K01000_T_1_1_47"].SS = "";
 						}
 					}
 
@@ -1080,10 +1080,10 @@ namespace Hand.Fendevio.Shohi35
 				{
 					string uuid = "";
 					// A new ID is issued only when none exists and K01000_T_1_1_12 has a value.
-					if (this._dataManager[(object)"K01000_T_1_1_43"].S == "" && this._dataManager[(object)"K01000_T_1_1_12"].S != "")
+					if (this._dataManager["K01000_T_1_1_43"].S == "" && this._dataManager["K01000_T_1_1_12"].S != "")
 					{
 						uuid = GetUuid();
-						this._dataManager[(object)"K01000_T_1_1_43"].SS = uuid;
+						this._dataManager["K01000_T_1_1_43"].SS = uuid;
 						newMynumberIDList.Add(uuid);
 					}
 
