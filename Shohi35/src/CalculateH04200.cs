@@ -168,13 +168,13 @@ namespace Hand.Fendevio.Shohi35
             D["H04200_T_1_2_14"].C = Utility.RoundDown((D["H04200_T_1_2_11"].C * 25) / 100, 0);
             // The 1.7/6.3 ratio is truncated before it is multiplied, so the truncated product can
             // come out one unit below the result of exact arithmetic.
-            D["H04200_T_1_3_14"].C = Utility.RoundDown((decimal)D["H04200_T_1_3_11"].C * Utility.RoundDown((decimal)1.7 / (decimal)6.3, -11), 0);
+            D["H04200_T_1_3_14"].C = Utility.RoundDown(D["H04200_T_1_3_11"].C * Utility.RoundDown((decimal)1.7 / (decimal)6.3, -11), 0);
             D["H04200_T_1_4_14"].C = D["H04200_T_1_2_14"].C + D["H04200_T_1_3_14"].C;
 
             // Row 15 applies the same share as row 14, but to the retained amount instead of the
             // deduction.
             D["H04200_T_1_2_15"].C = Utility.RoundDown((D["H04200_T_1_2_12"].C * 25) / 100, 0);
-            D["H04200_T_1_3_15"].C = Utility.RoundDown((decimal)D["H04200_T_1_3_12"].C * Utility.RoundDown((decimal)1.7 / (decimal)6.3, -11), 0);
+            D["H04200_T_1_3_15"].C = Utility.RoundDown(D["H04200_T_1_3_12"].C * Utility.RoundDown((decimal)1.7 / (decimal)6.3, -11), 0);
             D["H04200_T_1_4_15"].C = D["H04200_T_1_2_15"].C + D["H04200_T_1_3_15"].C;
 
         }

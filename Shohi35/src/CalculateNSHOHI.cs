@@ -18,7 +18,7 @@ namespace Hand.Fendevio.Shohi35
             // cases.
             if(D["K01000_T_1_1_26"].I == 0)
             {
-                if (D["NSHOHI_T_1_1_3"].C == (decimal)2)
+                if (D["NSHOHI_T_1_1_3"].C == 2)
                 {
                     // Negative source amounts become zero before they are stored on line 5.
                     D["NSHOHI_T_1_1_5"].C = Utility.NegativeToZero(D["SITRAN_T_1_5_3"].C);
@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Shohi35
             }
             else
             {
-                if (D["NSHOHI_T_1_1_3"].C == (decimal)2)
+                if (D["NSHOHI_T_1_1_3"].C == 2)
                 {
                     D["NSHOHI_T_1_1_5"].C = Utility.NegativeToZero(D["SITRAN_T_1_5_3"].C);
                 }
