@@ -155,7 +155,7 @@ namespace Hand.Fendevio.FendevioShared38
 
         // This flag records whether the form itself is chosen in the HOJIN menu. Most cases below
         // need it in addition to their data condition.
-        bool isTokuteiDoutaiKaisya = MenuUtility.IsFormSelected(dm_, ID_, "HOJIN");
+        bool isFormSelected = MenuUtility.IsFormSelected(dm_, ID_, "HOJIN");
 
         switch (ID_)
         {
@@ -298,17 +298,17 @@ namespace Hand.Fendevio.FendevioShared38
             return dm_[HojinConstant.H06052_T_1_3_5].C != 0;
 
           case HojinConstant.H06580: // 別表十六（二十二）住宅借入金等を有する場合の所得税額の控除額の計算に関する明細書
-            return isTokuteiDoutaiKaisya && dm_[HojinConstant.H06580_T_1_1_1].C != 0;
+            return isFormSelected && dm_[HojinConstant.H06580_T_1_1_1].C != 0;
 
           case HojinConstant.H06581: // 認定住宅等の新築等をした場合の所得税額の特別控除額の計算に関する明細書
-            return isTokuteiDoutaiKaisya && dm_[HojinConstant.H06581_T_2_1_6].C
+            return isFormSelected && dm_[HojinConstant.H06581_T_2_1_6].C
               + dm_[HojinConstant.H06581_T_2_1_31].C + dm_[HojinConstant.H06581_T_2_1_11].C
               + dm_[HojinConstant.H06581_T_2_1_36].C + dm_[HojinConstant.H06581_T_2_1_17].C
               + dm_[HojinConstant.H06581_T_2_1_43].C + dm_[HojinConstant.H06581_T_2_1_27].C
               + dm_[HojinConstant.H06581_T_2_1_47].C + dm_[HojinConstant.H06581_T_2_1_99].C != 0;
 
           case HojinConstant.H06290: // 外国子会社合算税制（新明細）の会社情報欄が記入されているときのみ表示
-            return isTokuteiDoutaiKaisya && (dm_[HojinConstant.H06290_T_1_1_1].C != 0
+            return isFormSelected && (dm_[HojinConstant.H06290_T_1_1_1].C != 0
                        || dm_[HojinConstant.H06290_T_1_1_4].C != 0
                        || dm_[HojinConstant.H06290_T_1_1_25].C != 0
                        || dm_[HojinConstant.H06290_T_1_1_9].C != 0
@@ -317,32 +317,32 @@ namespace Hand.Fendevio.FendevioShared38
             // H06350 and H06370 each check whether the other is also chosen. When both are, the
             // "選択" marker on this form is required as well. When only this one is chosen, the
             // amount fields are enough.
-            if (isTokuteiDoutaiKaisya && MenuUtility.IsFormSelected(dm_, "H06370", "HOJIN"))
+            if (isFormSelected && MenuUtility.IsFormSelected(dm_, "H06370", "HOJIN"))
               return (dm_[HojinConstant.H06310_T_5_1_1].S == "選択")
                   && (dm_[HojinConstant.H06310_T_1_1_1].C != 0 || dm_[HojinConstant.H06310_T_1_1_17].C != 0);
-            else if (isTokuteiDoutaiKaisya)
+            else if (isFormSelected)
               return (dm_[HojinConstant.H06310_T_1_1_1].C != 0) || (dm_[HojinConstant.H06310_T_1_1_17].C != 0);
             else
               return false;
 
           case HojinConstant.H06370: //税額計算書選択時に、「Ⅰ課税標準額」に適用額が記入されているときのみ表示
-            if (isTokuteiDoutaiKaisya && MenuUtility.IsFormSelected(dm_, "H06350", "HOJIN"))
+            if (isFormSelected && MenuUtility.IsFormSelected(dm_, "H06350", "HOJIN"))
               return (dm_[HojinConstant.H06320_T_4_1_1].S == "選択"
                   && (dm_[HojinConstant.H06320_T_1_1_1].C != 0 || dm_[HojinConstant.H06320_T_1_1_9].C != 0))
                   || (dm_[HojinConstant.H06320_T_1_1_43].C != 0);
-            else if (isTokuteiDoutaiKaisya)
+            else if (isFormSelected)
               return (dm_[HojinConstant.H06320_T_1_1_1].C != 0) || (dm_[HojinConstant.H06320_T_1_1_43].C != 0)
                     || (dm_[HojinConstant.H06320_T_1_1_9].C != 0);
             else
               return false;
           case HojinConstant.H06510: //給与支給額が増加した場合の所得税額の特別控除明細書
-            if (isTokuteiDoutaiKaisya)
+            if (isFormSelected)
               return (dm_[HojinConstant.H06510_T_1_1_1].C != 0) || (dm_[HojinConstant.H06510_T_1_2_5].C != 0);
             else
               return false;
 
           case HojinConstant.H06511: //給与等の支給額が増加した場合の所得税額の特別控除明細書
-            if (isTokuteiDoutaiKaisya)
+            if (isFormSelected)
               return (dm_[HojinConstant.H06510_T_6_1_1].C != 0);
             else
               return false;
@@ -353,16 +353,16 @@ namespace Hand.Fendevio.FendevioShared38
 
 
           case HojinConstant.H06390:
-            return isTokuteiDoutaiKaisya
+            return isFormSelected
               && (dm_[HojinConstant.H06090_T_1_1_1].C != 0 || dm_["H06090_T_1_1_13"].C != 0);
 
           case HojinConstant.H06180: // 最低課税所得の所得金額の計算に関する明細書
-            return isTokuteiDoutaiKaisya && dm_[HojinConstant.H06180_T_1_1_1].C != 0;
+            return isFormSelected && dm_[HojinConstant.H06180_T_1_1_1].C != 0;
 
           case HojinConstant.H06261:
             // H06261 and H06600 mirror each other. When the partner form is also chosen, this one
             // needs its "選択" marker, otherwise nonzero amounts suffice.
-            if (isTokuteiDoutaiKaisya)
+            if (isFormSelected)
               return MenuUtility.IsFormSelected(dm_, "H06600", "HOJIN")
                 ? dm_[HojinConstant.H06260_T_3_1_1].S == "選択" && dm_[HojinConstant.H06260_T_1_2_1].C != 0
                 : dm_[HojinConstant.H06260_T_1_2_1].C != 0 || dm_["H06260_T_7_1_1"].C != 0;
@@ -371,13 +371,13 @@ namespace Hand.Fendevio.FendevioShared38
 
           case HojinConstant.H06170: // 別表十六（四十二）前十年内事業年度等の調整国内所得金額に関する明細書
 
-            return isTokuteiDoutaiKaisya && ((dm_[HojinConstant.H06170_T_1_2_1].C != 0) || (dm_[HojinConstant.H06170_T_1_2_10].C != 0));
+            return isFormSelected && ((dm_[HojinConstant.H06170_T_1_2_1].C != 0) || (dm_[HojinConstant.H06170_T_1_2_10].C != 0));
           case HojinConstant.H06520: //個人の外国税額の控除に関する明細書
-            return isTokuteiDoutaiKaisya && ((dm_[HojinConstant.H06520_T_1_1_1].C != 0) || (dm_[HojinConstant.H06520_T_1_1_10].C != 0));
+            return isFormSelected && ((dm_[HojinConstant.H06520_T_1_1_1].C != 0) || (dm_[HojinConstant.H06520_T_1_1_10].C != 0));
 
           case HojinConstant.H06600:
           case HojinConstant.H06601:
-            if (isTokuteiDoutaiKaisya)
+            if (isFormSelected)
               return MenuUtility.IsFormSelected(dm_, "H06261", "HOJIN")
                 ? dm_[HojinConstant.H06600_T_6_1_1].S == "選択" && (dm_[HojinConstant.H06600_T_1_2_1].C != 0)
                     || dm_[HojinConstant.H06600_T_1_3_2].C != 0 || dm_[HojinConstant.H06600_T_1_3_28].C != 0
@@ -387,11 +387,11 @@ namespace Hand.Fendevio.FendevioShared38
               return false;
 
           case HojinConstant.H06602:
-            return isTokuteiDoutaiKaisya
+            return isFormSelected
                                   && (dm_[HojinConstant.H06602_T_1_2_7].C != 0);
 
           case HojinConstant.H06271:
-            return isTokuteiDoutaiKaisya
+            return isFormSelected
                                   && (dm_[HojinConstant.H06271_T_2_1_1].C != 0
                                      || dm_[HojinConstant.H06271_T_2_1_10].C != 0);
 
@@ -410,16 +410,16 @@ namespace Hand.Fendevio.FendevioShared38
                 || dm_[HojinConstant.X_JIGYONENDOFROMyy].I == 8 && dm_[HojinConstant.X_JIGYONENDOFROMmm].I <= 3
                 || dm_[HojinConstant.X_JIGYONENDOFROMyy].I == 8 && dm_[HojinConstant.X_JIGYONENDOFROMmm].I == 4
                 && dm_[HojinConstant.X_JIGYONENDOFROMdd].I == 1))
-                && isTokuteiDoutaiKaisya
+                && isFormSelected
                 && dm_[HojinConstant.H07010_T_1_8_2].I != 100
                 && dm_[HojinConstant.H07015_T_3_7_99].C != 0;
 
           case HojinConstant.H07020: //別表七（二）一定の内国法人の受取配当等の益金不算入に関する明細書
-            return isTokuteiDoutaiKaisya
+            return isFormSelected
                 && (dm_[HojinConstant.H07020_T_1_2_6].C != 0 || dm_[HojinConstant.H07020_T_2_2_5].C != 0);
 
           case HojinConstant.H07030:  //別表七（二）付表一　内国法人の受取配当の益金不算入額の計算に関する明細書
-            return isTokuteiDoutaiKaisya
+            return isFormSelected
                 && (dm_[HojinConstant.H07030_T_1_3_2].C != 0);
           case HojinConstant.H08000:// 別表八（一）　税額控除額等の計算に関する明細書
             return dm_[HojinConstant.H08000_T_1_1_12].C != 0;
@@ -431,7 +431,7 @@ namespace Hand.Fendevio.FendevioShared38
           case HojinConstant.H10070: //準備金、特別勘定の設定に関する明細書
 
 
-            return isTokuteiDoutaiKaisya
+            return isFormSelected
                 && (dm_[HojinConstant.H10070_T_1_1_2].C != 0 || // 取　崩　額
                     dm_[HojinConstant.H10070_T_2_2_3].C != 0 || // 計　　上　　額
                     dm_[HojinConstant.H10070_T_4_1_8].C != 0 || // 還　付　　額
@@ -2433,9 +2433,9 @@ namespace Hand.Fendevio.FendevioShared38
           }
         case ShotokuConstant.KOF031:
         case ShotokuConstant.KOF032:
-          // flagF starts as true, meaning no usable entry has been seen yet. Any hit clears it and
+          // noEntry starts as true, meaning no usable entry has been seen yet. Any hit clears it and
           // leaves both loops.
-          bool flagF = true;
+          bool noEntry = true;
           for (int i = 1; i <= 4; i++)
           {
             // Columns 9 through 16 of each row group 1..4 are scanned, 32 fields in all.
@@ -2444,16 +2444,16 @@ namespace Hand.Fendevio.FendevioShared38
               if (dm_[string.Format("KOF030_T_1_{0}_{1}", i, j)].S != "")
               {
                 // In row groups 1..3 a value of "0" is still treated as blank. In group 4 any
-                // non-empty text counts. Example: KOF030_T_1_2_9 = "0" keeps flagF true, while
+                // non-empty text counts. Example: KOF030_T_1_2_9 = "0" keeps noEntry true, while
                 // KOF030_T_1_4_9 = "0" clears it.
                 if (i == 4 || (dm_[string.Format("KOF030_T_1_{0}_{1}", i, j)].S != "0"))
                 {
-                  flagF = false;
+                  noEntry = false;
                   break;
                 }
               }
             }
-            if (!flagF)
+            if (!noEntry)
             { // 以降のループを抜ける
               break;
             }
@@ -2462,11 +2462,11 @@ namespace Hand.Fendevio.FendevioShared38
           // and KOF032 when it has some, so exactly one of them is selected.
           if (ID_ == "KOF031")
           {
-            return flagF;
+            return noEntry;
           }
           else
           {
-            return flagF != true;
+            return noEntry != true;
           }
 
         case ShotokuConstant.HSZ900:    // 申請書（者用）
@@ -2878,8 +2878,8 @@ namespace Hand.Fendevio.FendevioShared38
           return exist;
 
         case HoteiConstant.HOUSYU_1:
-          DataTable houshav1  = dm_.T.Tables["HOUSYU1"];
-          foreach (DataRow dataRow in houshav1.Rows)
+          DataTable housyu1  = dm_.T.Tables["HOUSYU1"];
+          foreach (DataRow dataRow in housyu1.Rows)
           {
             for (int i = 0; i <= 5; i++)
             {
