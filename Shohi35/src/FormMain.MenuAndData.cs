@@ -202,7 +202,7 @@ namespace Hand.Fendevio.Shohi35
 			try
 			{
 				UCSchemaError.SettingReset();
-				this.ucSchemaError1.SetTabPageSetting(this.camelSchemaClass.ErrorTabPages.ToArray());
+				this.ucSchemaError1.SetTabPageSetting(this.schemaClass.ErrorTabPages.ToArray());
 				this.ucSchemaError1.GridSettingLoad();
 			}
 			catch { }
@@ -481,22 +481,22 @@ namespace Hand.Fendevio.Shohi35
 			{
 				// Returns false when no schema class is found or when wiring throws. Handlers are
 				// attached only once a check class exists.
-				camelSchemaClass = SchemaUtility.GetSchemaCheckClass(_dataManager);
-				if (camelSchemaClass != null)
+				schemaClass = SchemaUtility.GetSchemaCheckClass(_dataManager);
+				if (schemaClass != null)
 				{
-					this.camelSchemaIkkatsuCheck = new SchemaIkkatsuCheck(camelSchemaClass, _dataManager, TreeTyohyo);
-					this.camelSchemaIkkatsuCheck.TyohyoKobetuCheck += new SchemaIkkatsuCheck.InvokeTyohyoKobetu(this.TyohyoKobetuCheck);
-					this.camelSchemaIkkatsuCheck.RowKobetuCheck += new SchemaIkkatsuCheck.InvokeRowKobetu(this.RowKobetuCheck);
-					this.camelSchemaIkkatsuCheck.AfterExecute += new SchemaIkkatsuCheck.InvokeAfterExecute(this.AfterExecuteProcess);
-					this.camelSchemaIkkatsuCheck.GetForm += new SchemaIkkatsuCheck.InvokeGetForm(this.IsGetForm);
-					this.camelSchemaIkkatsuCheck.GetSeqRows += new SchemaIkkatsuCheck.InvokeGetSeqRows(this.GetSeqRows);
-					this.camelSchemaIkkatsuCheck.GetDatas += new SchemaIkkatsuCheck.InvokeGetDatas(this.GetDatas);
+					this.schemaIkkatsuCheck = new SchemaIkkatsuCheck(schemaClass, _dataManager, TreeTyohyo);
+					this.schemaIkkatsuCheck.TyohyoKobetuCheck += new SchemaIkkatsuCheck.InvokeTyohyoKobetu(this.TyohyoKobetuCheck);
+					this.schemaIkkatsuCheck.RowKobetuCheck += new SchemaIkkatsuCheck.InvokeRowKobetu(this.RowKobetuCheck);
+					this.schemaIkkatsuCheck.AfterExecute += new SchemaIkkatsuCheck.InvokeAfterExecute(this.AfterExecuteProcess);
+					this.schemaIkkatsuCheck.GetForm += new SchemaIkkatsuCheck.InvokeGetForm(this.IsGetForm);
+					this.schemaIkkatsuCheck.GetSeqRows += new SchemaIkkatsuCheck.InvokeGetSeqRows(this.GetSeqRows);
+					this.schemaIkkatsuCheck.GetDatas += new SchemaIkkatsuCheck.InvokeGetDatas(this.GetDatas);
 
 					this.ucSchemaError1.MessageMan = this.messageManagerLambda;
-					this.ucSchemaError1.IkkatsuCheck = this.camelSchemaIkkatsuCheck;
+					this.ucSchemaError1.IkkatsuCheck = this.schemaIkkatsuCheck;
 					// Tab pages must be set before GridSettingLoad so the loaded layout applies to
 					// them.
-					this.ucSchemaError1.SetTabPageSetting(this.camelSchemaClass.ErrorTabPages.ToArray());
+					this.ucSchemaError1.SetTabPageSetting(this.schemaClass.ErrorTabPages.ToArray());
 
 					this.ucSchemaError1.TyohyoOpen += new UCSchemaError.InvokeTyohyoOpen(this.TyohyoOpen);
 					this.ucSchemaError1.SetCellValue += new UCSchemaError.InvokeSetCellValue(this.SetCellValue);
@@ -504,7 +504,7 @@ namespace Hand.Fendevio.Shohi35
 					this.ucSchemaError1.GridSettingLoad();
 					this.ucSchemaError1.onBeforeRecheck += new UCSchemaError.InvokeBeforeRecheck(RowEditorLeaveCell);
 				}
-				return camelSchemaClass != null;
+				return schemaClass != null;
 			}
 			catch { }
 			return false;

@@ -23,8 +23,8 @@ namespace Hand.Fendevio.Shohi35
     {
         #region フィールド
         private List<string> vsMenuList = new List<string>();               //マッピング用メニューリスト
-        private SchemaClass camelSchemaClass;
-        private SchemaIkkatsuCheck camelSchemaIkkatsuCheck;
+        private SchemaClass schemaClass;
+        private SchemaIkkatsuCheck schemaIkkatsuCheck;
         private int X_DAIHYOADR_Cnt;
         private int K01000_T_1_1_9_Cnt;
         private bool IsSHOHI027;
@@ -167,12 +167,12 @@ namespace Hand.Fendevio.Shohi35
                 // OCR minus signs for both printer configs overwritten and saved.
                 if (configManager.Setting.Ban == "")
                 {   // Config が無い⇒旧バン⇒更新対象
-                    PrinterConfig sCo = new PrinterConfig(PrintMode.PAPER_SHINKOKU);
-                    sCo.OcrMinusSign = "－";
-                    sCo.Save();
-                    PrinterConfig kCo = new PrinterConfig(PrintMode.PAPER_SEIGAN);
-                    kCo.OcrMinusSign = "－";
-                    kCo.Save();
+                    PrinterConfig shinkokuConfig = new PrinterConfig(PrintMode.PAPER_SHINKOKU);
+                    shinkokuConfig.OcrMinusSign = "－";
+                    shinkokuConfig.Save();
+                    PrinterConfig seiganConfig = new PrinterConfig(PrintMode.PAPER_SEIGAN);
+                    seiganConfig.OcrMinusSign = "－";
+                    seiganConfig.Save();
                 }
                 // Any ban other than "35", including an empty one, sets this flag.
                 IsTekiyoUpdate = true;
@@ -633,44 +633,36 @@ namespace Hand.Fendevio.Shohi35
                     // This throws if the 基本情報 node or KZJOHO_KIHON is missing. The exception is
                     // swallowed by the catch below, so every visibility step after the failing
                     // lookup is skipped silently.
-                    UltraTreeNode p_tn = this.TreeTyohyo.Nodes[ParentKey_].Nodes["KZJOHO_KIHON"];
+                    UltraTreeNode kihonNode = this.TreeTyohyo.Nodes[ParentKey_].Nodes["KZJOHO_KIHON"];
 
-                    SharedProps p_sp1 = this.Toolbars.Tools["KZDAIS_KIHON"].SharedProps;
-                    SharedProps p_sp2 = this.Toolbars.Tools["KZTMP1_KIHON"].SharedProps;
-                    SharedProps p_sp3 = this.Toolbars.Tools["KZTMP2_KIHON"].SharedProps;
+                    SharedProps kzdaisProps = this.Toolbars.Tools["KZDAIS_KIHON"].SharedProps;
+                    SharedProps kztmp1Props = this.Toolbars.Tools["KZTMP1_KIHON"].SharedProps;
+                    SharedProps kztmp2Props = this.Toolbars.Tools["KZTMP2_KIHON"].SharedProps;
 
-                    UltraTreeNode p_tn1 = p_tn.Nodes["KZDAIS_KIHON"];
-                    bool p_r_1;
-                    bool p_r2;
-                    bool p_r2_1;
+                    UltraTreeNode kzdaisNode = kihonNode.Nodes["KZDAIS_KIHON"];
 
-                    // Each chained assignment takes the value on its right, so every flag, both
-                    // tree nodes and the toolbar props below share one result: visible only when
-                    // KZKIHO_T_1_1_11 equals ProductTypeKubun.SHOTOKU. The separate names change
-                    // nothing; with any other value all of these items are hidden together.
-                    p_r_1 = p_r2 = p_r2_1 = p_tn.Nodes["KZTMP1_KIHON"].Visible = p_tn.Nodes["KZTMP2_KIHON"].Visible = (this._dataManager["KZKIHO_T_1_1_11"].I == (int)ProductTypeKubun.SHOTOKU);
-                    p_tn1.Visible = p_r2;
-                    p_sp3.Visible = p_r2_1;
-                    p_sp2.Visible = p_r_1;
-                    p_sp1.Visible = p_r2_1;
+                    // The tree nodes and the toolbar props below share one result: visible only
+                    // when KZKIHO_T_1_1_11 equals ProductTypeKubun.SHOTOKU. With any other value
+                    // all of these items are hidden together.
+                    bool isShotoku = kihonNode.Nodes["KZTMP1_KIHON"].Visible = kihonNode.Nodes["KZTMP2_KIHON"].Visible = (this._dataManager["KZKIHO_T_1_1_11"].I == (int)ProductTypeKubun.SHOTOKU);
+                    kzdaisNode.Visible = isShotoku;
+                    kztmp2Props.Visible = isShotoku;
+                    kztmp1Props.Visible = isShotoku;
+                    kzdaisProps.Visible = isShotoku;
 
-                    SharedProps p_sp4 = this.Toolbars.Tools["KZDAIA_KIHON"].SharedProps;
-                    SharedProps p_sp5 = this.Toolbars.Tools["KZKSA1_KIHON"].SharedProps;
-                    SharedProps p_sp6 = this.Toolbars.Tools["KZKSA2_KIHON"].SharedProps;
+                    SharedProps kzdaiaProps = this.Toolbars.Tools["KZDAIA_KIHON"].SharedProps;
+                    SharedProps kzksa1Props = this.Toolbars.Tools["KZKSA1_KIHON"].SharedProps;
+                    SharedProps kzksa2Props = this.Toolbars.Tools["KZKSA2_KIHON"].SharedProps;
 
-                    UltraTreeNode p_tn2 = p_tn.Nodes["KZDAIA_KIHON"];
-                    bool p_r_2;
-                    bool p_r2_2;
-                    bool p_r2_3;
+                    UltraTreeNode kzdaiaNode = kihonNode.Nodes["KZDAIA_KIHON"];
 
-                    // Same chain as above, keyed on ProductTypeKubun.SETAISHOTOKUZEI. Only one of
-                    // the two groups can be visible at a time, because KZKIHO_T_1_1_11 holds a
-                    // single value.
-                    p_r_2 = p_r2_2 = p_r2_3 = p_tn.Nodes["KZKSA1_KIHON"].Visible = p_tn.Nodes["KZKSA2_KIHON"].Visible = (this._dataManager["KZKIHO_T_1_1_11"].I == (int)ProductTypeKubun.SETAISHOTOKUZEI);
-                    p_tn2.Visible = p_r2_2;
-                    p_sp6.Visible = p_r2_3;
-                    p_sp5.Visible = p_r_2;
-                    p_sp4.Visible = p_r2_3;
+                    // Same as above, keyed on ProductTypeKubun.SETAISHOTOKUZEI. Only one of the two
+                    // groups can be visible at a time, because KZKIHO_T_1_1_11 holds a single value.
+                    bool isSetaiShotokuzei = kihonNode.Nodes["KZKSA1_KIHON"].Visible = kihonNode.Nodes["KZKSA2_KIHON"].Visible = (this._dataManager["KZKIHO_T_1_1_11"].I == (int)ProductTypeKubun.SETAISHOTOKUZEI);
+                    kzdaiaNode.Visible = isSetaiShotokuzei;
+                    kzksa2Props.Visible = isSetaiShotokuzei;
+                    kzksa1Props.Visible = isSetaiShotokuzei;
+                    kzdaiaProps.Visible = isSetaiShotokuzei;
                 }
             }
             catch (Exception)
