@@ -11,7 +11,7 @@ namespace Hand.Fendevio.Shohi35
         {
             // These truncated ratios are used only when M01001_T_1_1_1 is not 1.
             decimal Hiritsu = Utility.RoundDown(0.0577777777777777777777777778M, -11);
-            decimal Kuri0507 = Utility.RoundDown(0.0709090909090909090909090909M, -11);
+            decimal Hiritsu78 = Utility.RoundDown(0.0709090909090909090909090909M, -11);
             // A zero K01000_T_5_1_2 opens line 3 of both rows for entry. Any other value disables
             // them.
             if (D[ "K01000_T_5_1_2"].I == 0)
@@ -53,7 +53,7 @@ namespace Hand.Fendevio.Shohi35
 
             D[ "H66666_T_1_1_5"].C = D[ "M01001_T_1_1_1"].I == 1 ? Utility.RoundDown(D[ "M01001_T_2_2_9"].C * 0.0624M, 0) : Utility.RoundDown(D[ "M01001_T_2_2_4"].C * Hiritsu, 0);
 
-            D[ "H66666_T_1_2_5"].C = D[ "M01001_T_1_1_1"].I == 1 ? Utility.RoundDown(D[ "M01001_T_2_2_10"].C * 0.078M, 0) : Utility.RoundDown(D[ "M01001_T_2_2_5"].C * Kuri0507, 0);
+            D[ "H66666_T_1_2_5"].C = D[ "M01001_T_1_1_1"].I == 1 ? Utility.RoundDown(D[ "M01001_T_2_2_10"].C * 0.078M, 0) : Utility.RoundDown(D[ "M01001_T_2_2_5"].C * Hiritsu78, 0);
 
             D[ "H66666_T_1_3_5"].C = D[ "H66666_T_1_1_5"].C + D[ "H66666_T_1_2_5"].C;
 

@@ -19,16 +19,16 @@ namespace Hand.Fendevio.Shohi35
             // H04100/H04200, and 2 reads H66666 or writes zero. When K01000_T_5_1_1 is 0,
             // K01000_T_1_1_26 alone picks 0 or 1. Otherwise it is 1 only when K01000_T_5_1_1 is 1
             // and K01000_T_1_1_27 is 0, and 2 in every other case.
-            int S1_0 = D["K01000_T_5_1_1"].I;
+            int niwariTokurei = D["K01000_T_5_1_1"].I;
             if (D["K01000_T_1_1_26"].I == 0)
             {
-                D["S32000_T_2_1_1"].I = (S1_0 == 0 ? 0 :
-                    (D["K01000_T_1_1_27"].I == 0) && (S1_0 == 1) ? 1 : 2);
+                D["S32000_T_2_1_1"].I = (niwariTokurei == 0 ? 0 :
+                    (D["K01000_T_1_1_27"].I == 0) && (niwariTokurei == 1) ? 1 : 2);
             }
             else
             {
-                D["S32000_T_2_1_1"].I = (S1_0 == 0 ? 1 :
-                    (D["K01000_T_1_1_27"].I == 0) && (S1_0 == 1) ? 1 : 2);
+                D["S32000_T_2_1_1"].I = (niwariTokurei == 0 ? 1 :
+                    (D["K01000_T_1_1_27"].I == 0) && (niwariTokurei == 1) ? 1 : 2);
             }
 
             // Every assignment below reads S32000_T_2_1_1, so it must be set before any of them.

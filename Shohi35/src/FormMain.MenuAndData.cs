@@ -400,16 +400,16 @@ namespace Hand.Fendevio.Shohi35
 		{
 			this.messageManagerKobetu.IsDetailMessageDisp = false;
 			
-			bool bokyo = false;
-			// bokyo holds when K01000_T_1_1_26 is 0 and H02100_T_1_4_8 is 95 or more. It is
+			bool isWariai95Over = false;
+			// isWariai95Over holds when K01000_T_1_1_26 is 0 and H02100_T_1_4_8 is 95 or more. It is
 			// combined below with the return kind and K01000_T_1_1_39.
 			if ( _dataManager["K01000_T_1_1_26"].I == 0 &&
 				_dataManager["H02100_T_1_4_8"].C >= 95 )
 			{
-				bokyo = true;
+				isWariai95Over = true;
 			}
 
-			if ( _dataManager["X_SHINKOKUKBNkubunCD"].C != 27 && bokyo &&
+			if ( _dataManager["X_SHINKOKUKBNkubunCD"].C != 27 && isWariai95Over &&
 				_dataManager["K01000_T_1_1_39"].C == 1 )
 			{
 				// Only an OK answer opens the M01001 screen and cancels closing; any other answer

@@ -64,8 +64,8 @@ namespace Hand.Fendevio.Shohi35
 			// cast truncates.
 			if (ControlsManager.GetInstance().DPI != 96.0F)
 			{
-				float radio = ControlsManager.GetInstance().DPI / 96.0F;
-				injiSetteiShinkoku1.label6.Location = new Point(injiSetteiShinkoku1.label6.Location.X + (int)(3 * radio), injiSetteiShinkoku1.label6.Location.Y);
+				float scale = ControlsManager.GetInstance().DPI / 96.0F;
+				injiSetteiShinkoku1.label6.Location = new Point(injiSetteiShinkoku1.label6.Location.X + (int)(3 * scale), injiSetteiShinkoku1.label6.Location.Y);
 			}
 		}
 

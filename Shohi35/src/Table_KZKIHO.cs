@@ -49,14 +49,14 @@ namespace Hand.Fendevio.Shohi35
             //事務所名/税理士法人名のレーベルが取れるようにする
             foreach (FixedCell fc in row1.FixedCells)
             {
-                // The label cell is the fixed cell at (0, 2). ChangeZeirihiType needs this cell to
+                // The label cell is the fixed cell at (0, 2). ChangeZeirishiType needs this cell to
                 // be found, so it must run after this loop.
                 if (fc.Location.X == 0 && fc.Location.Y == 2)
                 {
                     jimusyoFixedCell = fc;
                 }
             }
-            ChangeZeirihiType();
+            ChangeZeirishiType();
         }
 
         // ---------- 共通 ここから ----------
@@ -192,7 +192,7 @@ namespace Hand.Fendevio.Shohi35
 
                 if (fno_ == "X_ZEIRISHIKBN")
                 {
-                    ChangeZeirihiType();
+                    ChangeZeirishiType();
                 }
                 else if (fno_ == "KZKIHO_T_1_1_11")
                 {
@@ -241,7 +241,7 @@ namespace Hand.Fendevio.Shohi35
             }
         }
 
-        protected virtual void ChangeZeirihiType()
+        protected virtual void ChangeZeirishiType()
         {
             // A value of 0 shows the office label. Any other value shows the firm label.
             jimusyoFixedCell.Text = (D["X_ZEIRISHIKBN"].C == 0) ? "事務所名" : "税理士法人名";
@@ -264,7 +264,7 @@ namespace Hand.Fendevio.Shohi35
                 // data may change X_ZEIRISHIKBN. The other MDI children are redrawn as well.
                 if (FormZeirishiMaster.MasterToDataManager(this.D, this.MessageManagerLambda) == DialogResult.OK)
                 {
-                    ChangeZeirihiType();
+                    ChangeZeirishiType();
                     this.ReDraw();
                     if (this.Parent.Parent is FormMainBase)
                     {

@@ -101,7 +101,7 @@ namespace Hand.Fendevio.Shohi35
             }
 
             // 事務所名を税理士or税理士法人に変える
-            this.ChangeZeirihiType();
+            this.ChangeZeirishiType();
         }
 
         public override void DPISizeChange()
@@ -139,7 +139,7 @@ namespace Hand.Fendevio.Shohi35
                 else if (fno_ == "X_ZEIRISHIKBN")
                 {
                     // 事務所名を税理士or税理士法人に変える
-                    this.ChangeZeirihiType();
+                    this.ChangeZeirishiType();
                 }
             }
             catch
@@ -151,7 +151,7 @@ namespace Hand.Fendevio.Shohi35
         /// Must run only after Load has looked for the cell at (0,2). Until then jimusyoFixedCell
         /// is null. A kubun of 0 shows the office label, and any other value shows the firm label.
         /// </summary>
-        protected virtual void ChangeZeirihiType()
+        protected virtual void ChangeZeirishiType()
         {
             // 申告者の別の値によって事務所名を変更する
             jimusyoFixedCell.Text = (D["X_ZEIRISHIKBN"].C == 0) ? "事務所名" : "税理士法人名";
@@ -175,7 +175,7 @@ namespace Hand.Fendevio.Shohi35
                 if (FormZeirishiMaster.MasterToDataManager(D, MessageManagerLambda) == System.Windows.Forms.DialogResult.OK)
                 {
                     // 申告者の別の値によって事務所名を変更する
-                    this.ChangeZeirihiType();
+                    this.ChangeZeirishiType();
                     
                     // The label is updated first so that this redraw shows it. Sibling MDI forms
                     // are then redrawn through Parent.Parent, so they pick up the imported values.

@@ -332,7 +332,7 @@ namespace Hand.Fendevio.Lambda.Print
             private bool _keyinPositionUD;
             private bool _keyinVert;
             private bool _keyinRotate;
-            private bool _keinText;
+            private bool _keyinText;
 
 
             public enum PositionLR { 左寄せ, 中央, 右寄せ, 両端揃え }
@@ -445,7 +445,7 @@ namespace Hand.Fendevio.Lambda.Print
                 set
                 {
                     _Text = value;
-                    _keinText = true;
+                    _keyinText = true;
                 }
             }
 
@@ -561,7 +561,7 @@ namespace Hand.Fendevio.Lambda.Print
                 {
                     outrec_.OutFormat = 出力形式;
                 }
-                if (_keinText || !multi_)
+                if (_keyinText || !multi_)
                 {
                     // A new array is built here rather than the grid's array being handed on. This
                     // way later edits in the grid cannot reach the record.
@@ -1241,7 +1241,7 @@ namespace Hand.Fendevio.Lambda.Print
             private int _MaskPattern;                       // マスクパターン
             private Encoding _Encoding;                     // 文字コード
 
-            private bool _keinText = false;                 // 埋込文字列
+            private bool _keyinText = false;                 // 埋込文字列
             private bool _keyInVersion = false;             // バージョン
             private bool _keyInErrorCorrectionLevel = false; // 誤り訂正レベル
             private bool _keyInMaskPattern = false;         // マスクパターン
@@ -1331,7 +1331,7 @@ namespace Hand.Fendevio.Lambda.Print
                 set
                 {
                     _Text = value;
-                    _keinText = true;
+                    _keyinText = true;
                 }
             }
             #endregion
@@ -1369,7 +1369,7 @@ namespace Hand.Fendevio.Lambda.Print
                     outrec_.QrEncoding = 文字コード;
                 }
 
-                if (_keinText || !multi_)
+                if (_keyinText || !multi_)
                 {
                     // The text array is replaced by a single entry, so any further entries the
                     // record held are dropped.
