@@ -488,7 +488,7 @@ namespace Hand.Fendevio.Shohi35
 					this.schemaIkkatsuCheck.TyohyoKobetuCheck += new SchemaIkkatsuCheck.InvokeTyohyoKobetu(this.TyohyoKobetuCheck);
 					this.schemaIkkatsuCheck.RowKobetuCheck += new SchemaIkkatsuCheck.InvokeRowKobetu(this.RowKobetuCheck);
 					this.schemaIkkatsuCheck.AfterExecute += new SchemaIkkatsuCheck.InvokeAfterExecute(this.AfterExecuteProcess);
-					this.schemaIkkatsuCheck.GetForm += new SchemaIkkatsuCheck.InvokeGetForm(this.IsGetForm);
+					this.schemaIkkatsuCheck.GetForm += new SchemaIkkatsuCheck.InvokeGetForm(this.CreateForm);
 					this.schemaIkkatsuCheck.GetSeqRows += new SchemaIkkatsuCheck.InvokeGetSeqRows(this.GetSeqRows);
 					this.schemaIkkatsuCheck.GetDatas += new SchemaIkkatsuCheck.InvokeGetDatas(this.GetDatas);
 
@@ -515,7 +515,7 @@ namespace Hand.Fendevio.Shohi35
 		/// <summary>
 		/// Returns null for an unknown ID, so callers must handle a missing screen.
 		/// </summary>
-		private FormMDIBase IsGetForm(string ID)
+		private FormMDIBase CreateForm(string ID)
 		{
 			FormMDIBase child = null;
 			switch(ID)

@@ -114,10 +114,10 @@ namespace Hand.Fendevio.Shohi35
 			}
 		}
 
-		/// <summary>帳票画面は IsGetForm で作る(KZKIHO に共通のメッセージを渡す)。そこにないものは基底が作る</summary>
+		/// <summary>帳票画面は CreateForm で作る(KZKIHO に共通のメッセージを渡す)。そこにないものは基底が作る</summary>
 		protected override Form NewMdiChild(string ID_)
 		{
-			return this.IsGetForm(ID_) ?? base.NewMdiChild(ID_);
+			return this.CreateForm(ID_) ?? base.NewMdiChild(ID_);
 		}
 
 		/// <summary>繰越・予定・修正申告の作成の画面を出し、作ったデータ(最後のもの)を開く</summary>

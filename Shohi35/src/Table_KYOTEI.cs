@@ -439,14 +439,14 @@ namespace Hand.Fendevio.Shohi35 {
                             // 法人番号設定エラーが重なった場合、メッセージが重複して表示されてしまう。
                             if (!this._HojinNoErrFlg)
                             {
-                                int AnsTmp = 0;
+                                int errorIndex = 0;
                                 // 入力桁数のチェック
 
                                 if (e.Value.Length == 13)
                                 {
                                     // A 13-character value is run through the check-digit routine;
                                     // any result other than OK counts as an invalid number.
-                                    if (MyNumberInput.CheckDigit.CheckNumber(e.Value, true, ref AnsTmp) != MyNumberInput.CheckDigit.CheckNumResult.OK)
+                                    if (MyNumberInput.CheckDigit.CheckNumber(e.Value, true, ref errorIndex) != MyNumberInput.CheckDigit.CheckNumResult.OK)
                                     {
                                         this.MessageMan.MessageShow("SHOHI009");
                                         // Set after the message so FormMDIBase_EnterCell pulls
@@ -479,12 +479,12 @@ namespace Hand.Fendevio.Shohi35 {
                         // 登録番号設定エラーが重なった場合、メッセージが重複して表示されてしまう。
                         if (!this._TourokuNoErrFlg)
                         {
-                            int AnsTmp = 0;
+                            int errorIndex = 0;
                             // 入力桁数のチェック
 
                             if (e.Value.Length == 13)
                             {
-                                if (MyNumberInput.CheckDigit.CheckNumber(e.Value, true, ref AnsTmp) != MyNumberInput.CheckDigit.CheckNumResult.OK)
+                                if (MyNumberInput.CheckDigit.CheckNumber(e.Value, true, ref errorIndex) != MyNumberInput.CheckDigit.CheckNumResult.OK)
                                 {
                                     this.MessageMan.MessageShow("SHOHI025");
                                     this._TourokuNoErrFlg = true;

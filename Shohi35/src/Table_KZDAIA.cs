@@ -157,9 +157,7 @@ namespace Hand.Fendevio.Shohi35
             // to the base movement because Handled stays false.
             try
             {
-                string fNo = e_.FNo;
-
-                switch (fNo)
+                switch (e_.FNo)
                 {
                     case "KZDAIR_T_5_4_4":
                     case "KZDAIR_T_5_4_5":

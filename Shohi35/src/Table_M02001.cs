@@ -75,8 +75,7 @@ namespace Hand.Fendevio.Shohi35
 		/// <param name="e_"></param>
 		public override void FormMDIBase_MovingCell(MoveEventArgs e_) {
 			try {
-				string fNo = e_.FNo;
-				switch(fNo){
+				switch(e_.FNo){
 					//------------------------------------------
 					// Tab1
 					//------------------------------------------

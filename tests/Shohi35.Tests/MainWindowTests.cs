@@ -222,7 +222,7 @@ namespace Shohi35.Tests
             Tool(f, "S33000_SINKOKU");
             Assert.Equal("S33000_SINKOKU", f.ActiveMdiChild.Name);
             Assert.NotNull(f.TreeTyohyo.Nodes["基本情報"].Nodes["KZJOHO_KIHON"].Nodes["KZDAIS_KIHON"]);
-            Tool(f, "KZKIHO_KIHON");                                  // FormMain.IsGetForm が作る
+            Tool(f, "KZKIHO_KIHON");                                  // FormMain.CreateForm が作る
             Assert.NotNull(((Table_KZKIHO)f.ActiveMdiChild).MessageManagerLambda);
         }
 
