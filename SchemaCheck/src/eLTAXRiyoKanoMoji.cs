@@ -423,16 +423,16 @@ namespace Hand.Fendevio.SchemaCheck {
 		private static bool IsUsableMojiCode(string str_) {
 			// The fallback strings become the whole decoded result only when the input is a single
 			// character that cannot round-trip through Shift-JIS.
-			System.Text.EncoderReplacementFallback ref1 = new System.Text.EncoderReplacementFallback("(unknown)");
-			System.Text.DecoderReplacementFallback ref2 = new System.Text.DecoderReplacementFallback("(error)");
-			System.Text.Encoding enc = System.Text.Encoding.GetEncoding(eLTAXRiyoKanoMoji.SHIFT_JIS, ref1, ref2);
+			System.Text.EncoderReplacementFallback encoderFallback = new System.Text.EncoderReplacementFallback("(unknown)");
+			System.Text.DecoderReplacementFallback decoderFallback = new System.Text.DecoderReplacementFallback("(error)");
+			System.Text.Encoding enc = System.Text.Encoding.GetEncoding(eLTAXRiyoKanoMoji.SHIFT_JIS, encoderFallback, decoderFallback);
 
 			try {
 				byte[] byteMoji = enc.GetBytes(str_);
 
 				// A string longer than one character that contains an unmappable character does
 				// not equal either fallback string, so it still returns true.
-				if (enc.GetString(byteMoji).Equals(ref1.DefaultString) || enc.GetString(byteMoji).Equals(ref2.DefaultString)) {
+				if (enc.GetString(byteMoji).Equals(encoderFallback.DefaultString) || enc.GetString(byteMoji).Equals(decoderFallback.DefaultString)) {
 					return false;
 				}
 			} catch {
