@@ -91,7 +91,7 @@ namespace Hand.Fendevio.Shohi35
 
             LambdaMainProperty.ProductType = ProductType.Shohi35;
             _dataManager.Product = ProductType.Shohi35;
-            this._dataManager.Edition = 2023;
+            this._dataManager.Edition = Program.CHRISTIAN_ERA;
             this._dataManager.Version = FormVersionInfo.ProgramVersion;
 
             this._dataManager.Ban = "35";
