@@ -41,10 +41,10 @@ namespace Hand.Fendevio.Shohi35
             D[ "H66666_T_1_3_2"].C = D[ "H66666_T_1_1_2"].C + D[ "H66666_T_1_2_2"].C;
 
             // An amount typed over the computed one on line 3 is kept. For example, 10000 × 0.0624 = 624.
-            if (D[ "H66666_T_1_1_3"].A != FieldAttribute.OutputMode)
+            if (Utility.DataFieldInputCheck(D, "H66666_T_1_1_3"))
                 D[ "H66666_T_1_1_3"].C = Utility.RoundDown(D[ "H66666_T_1_1_2"].C * 0.0624M, 0);
 
-            if (D[ "H66666_T_1_2_3"].A != FieldAttribute.OutputMode)
+            if (Utility.DataFieldInputCheck(D, "H66666_T_1_2_3"))
                 D[ "H66666_T_1_2_3"].C = Utility.RoundDown(D[ "H66666_T_1_2_2"].C * 0.078M, 0);
 
             D[ "H66666_T_1_3_3"].C = D[ "H66666_T_1_1_3"].C + D[ "H66666_T_1_2_3"].C;
