@@ -15,36 +15,36 @@ namespace Hand.Fendevio.Shohi35
 
         public void Calculate(DataManager D, EventArgs eventArgs_)
         {
-            // Ticking box 71 opens field 72 for input and resets it to zero; unticking only locks
-            // it, so a value already typed stays in place.
+            // Ticking box 71 opens field 72 for input, keeping what is typed; unticking locks it
+            // and resets it to zero.
             if (D["T24000_T_1_1_71"].C == 1)
             {
                 D["T24000_T_1_1_72"].A = FieldAttribute.Input;
-                D["T24000_T_1_1_72"].C = 0;
             }
             else
             {
                 D["T24000_T_1_1_72"].A = FieldAttribute.None;
+                D["T24000_T_1_1_72"].C = 0;
             }
             // Box 73 is read through I, unlike box 71 which is read through C; fields 75 to 78 are
-            // opened and zeroed together, or locked together with their values kept.
+            // opened together with their values kept, or locked and zeroed together.
             if (D["T24000_T_1_1_73"].I == 1)
             {
                 D["T24000_T_1_1_75"].A = FieldAttribute.Input;
-                D["T24000_T_1_1_75"].I = 0;
                 D["T24000_T_1_1_76"].A = FieldAttribute.Input;
-                D["T24000_T_1_1_76"].I = 0;
                 D["T24000_T_1_1_77"].A = FieldAttribute.Input;
-                D["T24000_T_1_1_77"].I = 0;
                 D["T24000_T_1_1_78"].A = FieldAttribute.Input;
-                D["T24000_T_1_1_78"].I = 0;
             }
             else
             {
                 D["T24000_T_1_1_75"].A = FieldAttribute.None;
+                D["T24000_T_1_1_75"].I = 0;
                 D["T24000_T_1_1_76"].A = FieldAttribute.None;
+                D["T24000_T_1_1_76"].I = 0;
                 D["T24000_T_1_1_77"].A = FieldAttribute.None;
+                D["T24000_T_1_1_77"].I = 0;
                 D["T24000_T_1_1_78"].A = FieldAttribute.None;
+                D["T24000_T_1_1_78"].I = 0;
             }
 
             // A non-zero companion field sets the flag to 5; zero sets it to 0.
@@ -69,8 +69,8 @@ namespace Hand.Fendevio.Shohi35
 
             D["T24000_T_1_1_46"].C = Utility.GengoNo(D["T24000_T_1_1_70"].S);
 
-            // This runs after the block above, so when box 73 is ticked, field 75 has just been
-            // zeroed and this flag always comes out 0.
+            // This runs after the block above, so when box 73 is unticked, field 75 has just been
+            // zeroed and this flag comes out 0.
             D["T24000_T_1_1_74"].I = D["T24000_T_1_1_75"].I != 0 ? 5 : 0;
         }
 

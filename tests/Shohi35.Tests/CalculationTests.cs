@@ -132,7 +132,7 @@ namespace Shohi35.Tests
             Assert.Equal(113400m, dm["S33000_T_1_1_20"].C);
         }
 
-        /// <summary>入力できる項目に入れた値は計算し直しても残る(還付先の金融機関、納付済みの額、付表の入力、2割特例の手入力)</summary>
+        /// <summary>入力できる項目に入れた値は計算し直しても残る(還付先の金融機関、納付済みの額、付表の入力、2割特例の手入力、届出書の選んだ欄)</summary>
         [Fact]
         public void EnteredFiguresSurviveRecalculation()
         {
@@ -145,12 +145,19 @@ namespace Shohi35.Tests
             dm["M02001_T_2_1_1"].C = 500000m;
             dm["H66666_T_1_1_3"].C = 1234m;
             dm["H66666_T_1_1_3"].A = FieldAttribute.Modified; // 画面で計算値を書き換えたとき
+            dm["T24000_T_1_1_71"].C = 1;
+            dm["T24000_T_1_1_72"].C = 300000m;
+            dm["T24000_T_1_1_73"].C = 1;
+            dm["T24000_T_1_1_75"].C = 2;
             CalcAll(dm);
             Assert.Equal("東西", dm["S31000_T_6_1_2"].S);
             Assert.Equal("1", dm["S31000_T_6_1_4"].S);
             Assert.Equal(100000m, dm["SITRAN_T_1_4_1"].C);
             Assert.Equal(500000m, dm["M02001_T_2_1_1"].C);
             Assert.Equal(1234m, dm["H66666_T_1_1_3"].C);
+            Assert.Equal(300000m, dm["T24000_T_1_1_72"].C);
+            Assert.Equal(2, dm["T24000_T_1_1_75"].I);
+            Assert.Equal(5, dm["T24000_T_1_1_74"].I);
         }
 
         [Fact]
